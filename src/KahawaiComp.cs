@@ -1,0 +1,18 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Serializable lets Unity save and show name and weight in the Inspector.
+/// </summary>
+[Serializable]
+public class KahawaiComp : System.Object
+{
+    public string name;
+    public float weight;
+
+    public KahawaiComp(string Names, float fiWeight) : base()
+    {
+        this.name = Names;
+        this.weight = fiWeight;
+    }
+}
