@@ -1,0 +1,18 @@
+using System;
+
+[Serializable]
+public class LingFish
+{
+    public string name;
+    public float weight;
+    public float cash;
+    public int color;
+
+    public LingFish(string Names, float fiWeight, float fiCash, int fiColor) : base()
+    {
+        this.name = Names;
+        this.weight = fiWeight;
+        this.cash = fiCash;
+        this.color = fiColor;
+    }
+}

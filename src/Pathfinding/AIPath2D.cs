@@ -1,0 +1,27 @@
+namespace Pathfinding {
+	using UnityEngine;
+
+	/// <summary>
+	/// Moves its object toward target at the speed last given, while enabled and canMove. The path
+	/// is a straight line: this world has no obstacles and no graph to search.
+	/// </summary>
+	public class AIPath2D : MonoBehaviour {
+		public Transform target;
+		public bool canMove = true;
+		float speed;
+
+		public void ChangeSpeed (float newSpeed) {
+			speed = newSpeed;
+		}
+
+		public void ChangeTarget (Transform newTarget) {
+			target = newTarget;
+		}
+
+		void Update () {
+			if (canMove && target != null) {
+				transform.position = Vector3.MoveTowards(transform.position, target.position, speed * Time.deltaTime);
+			}
+		}
+	}
+}
