@@ -45,18 +45,23 @@ namespace UnityEngine
 
 		public T[] GetComponentsInChildren<T>()
 		{
+			return GetComponentsInChildren<T>(false);
+		}
+
+		public T[] GetComponentsInChildren<T>(bool includeInactive)
+		{
 			List<T> found = new List<T>();
-			Collect(transform, found);
+			Collect(transform, found, includeInactive);
 			return found.ToArray();
 		}
 
-		static void Collect<T>(Transform t, List<T> found)
+		static void Collect<T>(Transform t, List<T> found, bool includeInactive)
 		{
 			found.AddRange(t.gameObject.components.OfType<T>());
 			foreach (Transform child in t.children)
 			{
-				if (child.gameObject.activeInHierarchy)
-					Collect(child, found);
+				if (includeInactive || child.gameObject.activeInHierarchy)
+					Collect(child, found, includeInactive);
 			}
 		}
 	}
@@ -97,22 +102,33 @@ namespace UnityEngine
 			public int frame;
 		}
 
-		internal void Message(string method)
+		static readonly Dictionary<(Type, string, Type), MethodInfo> methods = new Dictionary<(Type, string, Type), MethodInfo>();
+
+		/// <summary>Calls one of Unity's messages, if the script has it; an exception is logged and the frame goes on, as in Unity.</summary>
+		internal void Message(string method, object argument = null, Type argumentType = null)
 		{
-			MethodInfo m = FindMethod(GetType(), method, Type.EmptyTypes);
-			if (m != null)
-				m.Invoke(this, null);
+			MethodInfo m = FindMethod(GetType(), method, argumentType);
+			if (m == null)
+				return;
+			try
+			{
+				m.Invoke(this, argument == null ? null : new[] { argument });
+			}
+			catch (TargetInvocationException e)
+			{
+				Engine.LogException(e.InnerException);
+			}
 		}
 
-		internal static MethodInfo FindMethod(Type type, string method, Type[] args)
+		static MethodInfo FindMethod(Type type, string method, Type argument)
 		{
-			for (Type t = type; t != null && t != typeof(MonoBehaviour); t = t.BaseType)
-			{
-				MethodInfo m = t.GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, args, null);
-				if (m != null)
-					return m;
-			}
-			return null;
+			if (methods.TryGetValue((type, method, argument), out MethodInfo found))
+				return found;
+			Type[] args = argument == null ? Type.EmptyTypes : new[] { argument };
+			for (Type t = type; t != null && t != typeof(MonoBehaviour) && found == null; t = t.BaseType)
+				found = t.GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, args, null);
+			methods[(type, method, argument)] = found;
+			return found;
 		}
 
 		/// <summary>Awake once, then OnEnable when enabled; the object is active.</summary>
@@ -164,8 +180,16 @@ namespace UnityEngine
 				if (!coroutines.Contains(r) || r.frame == Engine.frame)
 					continue;
 				r.frame = Engine.frame;
-				if (!r.body.MoveNext())
+				try
+				{
+					if (!r.body.MoveNext())
+						coroutines.Remove(r);
+				}
+				catch (Exception e)
+				{
 					coroutines.Remove(r);
+					Engine.LogException(e);
+				}
 			}
 		}
 

@@ -36,9 +36,34 @@ namespace UnityEngine
 				Register(child.gameObject);
 		}
 
-		internal static IEnumerable<GameObject> SceneObjects()
+		/// <summary>Exceptions the scripts threw; Unity logs them and goes on.</summary>
+		public static readonly List<Exception> errors = new List<Exception>();
+
+		internal static void LogException(Exception e)
 		{
-			return scene.Where(g => !g.destroyed).ToList();
+			errors.Add(e);
+			Console.WriteLine("[exception] " + e.GetType().Name + ": " + e.Message + " " + e.StackTrace?.Split('\n').FirstOrDefault()?.Trim());
+		}
+
+		/// <summary>The objects of the scene, in the order they were made.</summary>
+		public static IReadOnlyList<GameObject> SceneObjects()
+		{
+			return scene;
+		}
+
+		/// <summary>Empties the scene, kept objects too, and starts the clock again: a new start of the program.</summary>
+		public static void Reset()
+		{
+			foreach (GameObject go in scene.ToList())
+				DestroyNow(go);
+			scene.Clear();
+			destroyQueue.Clear();
+			invokes.Clear();
+			touching.Clear();
+			errors.Clear();
+			sceneToLoad = null;
+			frame = 0;
+			Time.time = 0;
 		}
 
 		/// <summary>Marks an object as a prefab: kept out of the scene, never found nor updated.</summary>
@@ -54,7 +79,7 @@ namespace UnityEngine
 		/// <summary>Builds the scene with Awake and OnEnable held back, then runs them, as a scene load does.</summary>
 		public static void LoadScene(string sceneName)
 		{
-			foreach (GameObject go in SceneObjects().Where(g => !g.transform.root.gameObject.keep).ToList())
+			foreach (GameObject go in scene.Where(g => !g.transform.root.gameObject.keep).ToList())
 				DestroyNow(go);
 			touching.Clear();
 			loading = true;
@@ -66,7 +91,7 @@ namespace UnityEngine
 			{
 				loading = false;
 			}
-			foreach (GameObject go in SceneObjects().Where(g => g.transform.parent == null).ToList())
+			foreach (GameObject go in scene.Where(g => g.transform.parent == null).ToList())
 				go.Activate();
 		}
 
@@ -83,7 +108,7 @@ namespace UnityEngine
 					mb.Message("Start");
 				}
 			}
-			foreach (Rigidbody2D body in SceneObjects().Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<Rigidbody2D>().ToList())
+			foreach (Rigidbody2D body in scene.Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<Rigidbody2D>().ToList())
 				body.Step(Time.deltaTime);
 			foreach (MonoBehaviour mb in Behaviours())
 			{
@@ -128,7 +153,7 @@ namespace UnityEngine
 
 		static List<MonoBehaviour> Behaviours()
 		{
-			return SceneObjects().SelectMany(g => g.components).OfType<MonoBehaviour>().ToList();
+			return scene.SelectMany(g => g.components).OfType<MonoBehaviour>().ToList();
 		}
 
 		static void DestroyNow(Object obj)
@@ -192,14 +217,10 @@ namespace UnityEngine
 
 		static void Send(GameObject to, string message, object other)
 		{
-			Type argType = other is Collision2D ? typeof(Collision2D) : typeof(Collider2D);
 			foreach (MonoBehaviour mb in to.components.OfType<MonoBehaviour>().ToList())
 			{
-				if (mb.destroyed || !mb.gameObject.activeInHierarchy)
-					continue;
-				System.Reflection.MethodInfo m = MonoBehaviour.FindMethod(mb.GetType(), message, new[] { argType });
-				if (m != null)
-					m.Invoke(mb, new[] { other });
+				if (!mb.destroyed && mb.gameObject.activeInHierarchy)
+					mb.Message(message, other, other is Collision2D ? typeof(Collision2D) : typeof(Collider2D));
 			}
 		}
 

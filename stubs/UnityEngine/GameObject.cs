@@ -89,6 +89,16 @@ namespace UnityEngine
 			return (T)(object)components.FirstOrDefault(c => c is T);
 		}
 
+		public Component GetComponent(Type type)
+		{
+			return components.FirstOrDefault(c => type.IsInstanceOfType(c));
+		}
+
+		public T[] GetComponentsInChildren<T>(bool includeInactive)
+		{
+			return transform.GetComponentsInChildren<T>(includeInactive);
+		}
+
 		public T GetComponentInChildren<T>()
 		{
 			return transform.GetComponentInChildren<T>();
@@ -96,7 +106,12 @@ namespace UnityEngine
 
 		public T AddComponent<T>() where T : Component, new()
 		{
-			T c = new T();
+			return (T)AddComponent(typeof(T));
+		}
+
+		public Component AddComponent(Type componentType)
+		{
+			Component c = (Component)Activator.CreateInstance(componentType);
 			c.gameObject = this;
 			components.Add(c);
 			if (c is MonoBehaviour mb && activeInHierarchy && !Engine.loading)
