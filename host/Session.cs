@@ -104,7 +104,8 @@ namespace Host
 						Engine.EndFrame();
 						break;
 					case "show":
-						said.Append("  " + w[1] + " = " + Text(Resolve(string.Join(" ", w.Skip(1)))) + "\n");
+						string path = string.Join(" ", w.Skip(1));
+						said.Append("  " + path + " = " + Text(Resolve(path)) + "\n");
 						break;
 					case "seed":
 						UnityEngine.Random.InitState(int.Parse(w[1]));

@@ -104,11 +104,6 @@ namespace UnityEngine
 			return transform.GetComponentInChildren<T>();
 		}
 
-		public T AddComponent<T>() where T : Component, new()
-		{
-			return (T)AddComponent(typeof(T));
-		}
-
 		public Component AddComponent(Type componentType)
 		{
 			Component c = (Component)Activator.CreateInstance(componentType);

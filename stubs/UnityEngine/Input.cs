@@ -17,8 +17,7 @@ namespace UnityEngine
 		Began,
 		Moved,
 		Stationary,
-		Ended,
-		Canceled
+		Ended
 	}
 
 	public struct Touch
@@ -29,7 +28,6 @@ namespace UnityEngine
 
 	public enum KeyCode
 	{
-		None = 0,
 		Escape = 27
 	}
 
@@ -116,12 +114,10 @@ namespace UnityEngine
 
 	public static class Debug
 	{
-		/// <summary>Where Debug.Log writes: standard error, so the player's view stays readable.</summary>
-		public static System.IO.TextWriter output = Console.Error;
-
+		/// <summary>Writes to standard error, so the player's view on standard output stays readable.</summary>
 		public static void Log(object message)
 		{
-			output.WriteLine(message);
+			Console.Error.WriteLine(message);
 		}
 	}
 }

@@ -249,26 +249,6 @@ namespace UnityEngine
 			return new Color(a.r + (b.r - a.r) * t, a.g + (b.g - a.g) * t, a.b + (b.b - a.b) * t, a.a + (b.a - a.a) * t);
 		}
 
-		public static bool operator ==(Color a, Color b)
-		{
-			return a.r == b.r && a.g == b.g && a.b == b.b && a.a == b.a;
-		}
-
-		public static bool operator !=(Color a, Color b)
-		{
-			return !(a == b);
-		}
-
-		public override bool Equals(object other)
-		{
-			return other is Color c && this == c;
-		}
-
-		public override int GetHashCode()
-		{
-			return HashCode.Combine(r, g, b, a);
-		}
-
 		public override string ToString()
 		{
 			return "RGBA(" + r.ToString("F3") + ", " + g.ToString("F3") + ", " + b.ToString("F3") + ", " + a.ToString("F3") + ")";

@@ -12,8 +12,7 @@ namespace UnityEngine
 		FreezePositionX = 1,
 		FreezePositionY = 2,
 		FreezeRotation = 4,
-		FreezePosition = 3,
-		FreezeAll = 7
+		FreezePosition = 3
 	}
 
 	public class Rigidbody2D : Component
@@ -60,8 +59,6 @@ namespace UnityEngine
 
 	public class Collider2D : Behaviour
 	{
-		public bool isTrigger;
-
 		/// <summary>Whether a contact the host delivered between the two is still going on.</summary>
 		public bool IsTouching(Collider2D collider)
 		{
@@ -96,7 +93,6 @@ namespace UnityEngine
 	public struct RaycastHit2D
 	{
 		public Vector2 point;
-		public Collider2D collider;
 	}
 
 	public static class Physics2D
