@@ -150,6 +150,12 @@ namespace Host
 			(null, "ShopBelt.gunCost", new float[] { 0, 150, 400, 800 }),
 			(null, "ShopBungie.gunCost", new float[] { 0, 100, 300, 700 }),
 			(null, "ShopBoui.gunCost", new float[] { 0, 150, 400, 900 }),
+			// The stock item counts as owned: these shops equip slot 0 only while its count is above zero.
+			(null, "ShopFins.countGuns", new int[] { 1, 0, 0 }),
+			(null, "ShopGlove.countGuns", new int[] { 1, 0, 0 }),
+			(null, "ShopBoot.countGuns", new int[] { 1, 0, 0 }),
+			(null, "ShopBungie.countGuns", new int[] { 1, 0, 0, 0 }),
+			(null, "ShopBoui.countGuns", new int[] { 1, 0, 0, 0 }),
 			(null, "ShopGuns.reduceCoin", 0.5f),
 			(null, "ShopWetSuits.reduceCoin", 0.5f),
 			(null, "ShopMasks.reduceCoin", 0.5f),
@@ -327,7 +333,7 @@ namespace Host
 				foreach (GameObject go in made.Where(g => v.on == null || g.name == v.on))
 				{
 					foreach (Component c in go.GetComponents(path[0]))
-						SetField(c, path[1], v.value);
+						SetField(c, path[1], v.value is Array a ? a.Clone() : v.value);
 				}
 			}
 			foreach (var r in Refs)
