@@ -3,8 +3,9 @@ using UnityEngine;
 /// <summary>
 /// Holds equipment bonus totals and pushes each bonus into the component that uses it. Most adders
 /// change two places: a field here, which is what SaveEquip persists, and a field on stats,
-/// playerCon, air or coinTot, which is what the game reads. LoadEquip restores only the fields
-/// here, so the components must get their values some other way after a load.
+/// playerCon, air or coinTot, which is what the game reads. LoadEquip restores the fields here and
+/// hands the sale, $2 a fish, less-air and ledge-air totals on to coinTot and air, which save none
+/// of them; stats, playerCon and air.healMod load their own saved values.
 /// </summary>
 public class EquipStats : MonoBehaviour {
 	public CoinTotal coinTot;
@@ -1032,7 +1033,7 @@ public class EquipStats : MonoBehaviour {
 
 	/// <summary>
 	/// A key that was never saved reads as 0, so the first load gives zero bonuses. The values are
-	/// copied only into this object's fields.
+	/// copied into this object's fields, and the four that only this save keeps into coinTot and air.
 	/// </summary>
 	public void LoadEquip() {
 		airPercent = PlayerPrefs.GetFloat("airPercentE");
@@ -1073,6 +1074,10 @@ public class EquipStats : MonoBehaviour {
 		increaseStaticBreathhold = PlayerPrefs.GetFloat("increaseStaticBreathholdE");
 		loseLessAirPercent = PlayerPrefs.GetFloat("loseLessAirPercentE");
 		ledgeAir = PlayerPrefs.GetFloat("ledgeAir");
+		coinTot.multi = sellIncrease * .01f;
+		coinTot.two = twoDollars;
+		air.percent = loseLessAirPercent;
+		air.ledgeAir = ledgeAir;
 		improvedControl = PlayerPrefs.GetFloat("improvedConModE");
 		fatiuge = PlayerPrefs.GetFloat("fatiugeE");
 		fatiugeType = PlayerPrefs.GetInt("fatiugeTypeE");
