@@ -250,9 +250,7 @@ public class ShopGuns : MonoBehaviour {
 					equipStats.accuracy = 3;
 					
 					stats.text = "* 3% Accuracy Rating\n* Shot Length of 0.20 seconds\n* 0.40 Rubber Tension";
-					// This damage label differs from the 12-22 range that equipStats receives just
-					// above.
-					damage.text = "5-10 Damage";
+					damage.text = "12-22 Damage";
 			
 			}
 		
