@@ -1166,7 +1166,7 @@ public class ShopWetSuits : MonoBehaviour
         }
         guns[num].color = Color.green;
 
-        nameSuits.text = "Simple Mask";
+        nameSuits.text = "Simple Wet Suit";
         flavour.text = "This is your stock standard spear fishing suit";
         stats.text = "* This suit has no mods";
         re.text = "Can't Sell Suit";
