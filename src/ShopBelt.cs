@@ -259,7 +259,7 @@ public class ShopBelt : MonoBehaviour
 				equipStats.SinkingSpeedIncrease(one[2]);
 				equipStats.RandomBelt(random[1], one[3]);
 
-				nameGlove.text = "5m Belt";
+				nameGlove.text = "5kg Belt";
 				flavour.text = "Good belt for the shellows";
 			}
 		}
