@@ -219,7 +219,6 @@ foreach (GameObject symbol in equipedSymbol)
 {
    if(countGuns[num] == 0)
     {
-        sr.material = m[2];
 
  
 
@@ -228,6 +227,7 @@ foreach (GameObject symbol in equipedSymbol)
   // Strictly greater, so having exactly the price is not enough to buy.
   if(cash > gunCost[num])
   {
+     sr.material = m[2];
 
      purchase.Play();
 
