@@ -10,7 +10,7 @@ using Xunit;
 /// The nine shops, opened through Shop's buttons: choose an item, buy it, equip it, sell it, and
 /// the gear kept across a restart and Continue.
 /// </summary>
-public class Issue5Shops : Play
+public class ShopTests : Play
 {
 	/// <summary>
 	/// Each shop: the Shop button that opens it, then two of its items (the buttons that select
