@@ -266,6 +266,17 @@ namespace Host
 			"StartMenu.start", "StartMenu.ner", "StartMenu.con", "StartMenu.warning", "StartMenu.nz", "Buttons.mainB",
 		};
 
+		/// <summary>The fish log's species pictures: placeholder objects with the UISprite that its pages colour.</summary>
+		static readonly HashSet<string> Pictures = new HashSet<string>(("snapper kingFish boarFish hapuka cray terakihi johnDori kahawai blueMau pinkMaumau "
+			+ "redSnapper parore redMoki trevally silverDrum koheru paua scallop mussel piper butter porae gurnard mullet blueCod leatherJack squid angel "
+			+ "rass demosile rockCod blueMoki goat reef mahi yellowFin strip wahoo skip sail bronz sun granddaddy hoki barracouta stingRay orangeRoughy "
+			+ "broadbill cardinalFish lingFish gemFish redCod trumpeter mackerel bluenose blueMarlin bluefinTuna bigeye blackGoat flounder mirrorDory mako "
+			+ "smoothDory sweep lemonfish spottedGrouper common hector orca turtle bottle seal blueWare amber").Split(' ').Select(f => "Buttons." + f));
+
+		/// <summary>Placeholder sprites switched off when the scene starts: the stealth sign and the skills' level pips.</summary>
+		static readonly HashSet<string> PlaceholderSpritesOff = new HashSet<string>(("stealthy air stealth surface ledge shell blackout fishsense fishcarry "
+			+ "adrenaline improved dwb killer").Split(' ').Select(f => "AllSkills." + f));
+
 		/// <summary>Sprites switched off when the scene starts; the scripts switch them on.</summary>
 		static readonly string[] SpritesOff = { "Break", "FishOn", "PickUpKina", "PickUpPaua", "PickUpScallop", "PickUpMussel", "PickUpCray" };
 
@@ -500,9 +511,15 @@ namespace Host
 				go = new GameObject(name);
 				go.transform.parent = root;
 				if (type == typeof(GameObject))
+				{
 					go.SetActive(ShownAtStart.Contains(name));
+					if (Pictures.Contains(name))
+						go.AddComponent(typeof(UISprite));
+				}
 				else if (type != typeof(Transform))
 					go.AddComponent(type);
+				if (type == typeof(UISprite) && PlaceholderSpritesOff.Contains(name.Split('[')[0]))
+					((UISprite)go.GetComponent(type)).enabled = false;
 				placeholders[name] = go;
 			}
 			return type == typeof(GameObject) ? go : (UnityEngine.Object)go.GetComponent(type);
