@@ -1805,11 +1805,8 @@ public partial class Buttons : MonoBehaviour
         }
 
         // Insert for OPEN OCEAN - - - - - - - - - - 
-        if (bluefinTuna != null)
+        if (bBluefinTuna)
         {
-            // This branch is selected whenever the bluefinTuna reference is assigned, not by a
-            // flag. A non-null field therefore claims the call before every species checked after
-            // it.
             if (order < totals.countBlueFin)
             {
                 click.Play();
@@ -1840,9 +1837,7 @@ public partial class Buttons : MonoBehaviour
             return;
         }
 
-        // Selected whenever bigeye is non-null, with no flag involved. Any species below it is
-        // reached only if this field is null.
-        if (bigeye != null)
+        if (bBigeye)
         {
             // The guard uses countBigEye, and the entries come from bigEye.
             if (order < totals.countBigEye)
@@ -1905,8 +1900,7 @@ public partial class Buttons : MonoBehaviour
             return;
         }
 
-        // Selected whenever flounder is non-null, with no flag involved.
-        if (flounder != null)
+        if (bFlounder)
         {
             // The guard uses countFlounder.
             if (order < totals.countFlounder)
