@@ -77,6 +77,8 @@ public partial class Buttons : MonoBehaviour
                 float sizePr = Mathf.Sqrt(totals.kingFish[order].weight) * sizer;
                 kingFish.transform.localScale = new Vector3(sizePr, sizePr, this.transform.localScale.z);
                 
+                kingFish.GetComponent<UISprite>().color = c[totals.kingFish[order].color];
+
                 // Floats
                 wc[0] = totals.kingFish[order].weight;
                 wc[1] = totals.kingFish[order].cash;
