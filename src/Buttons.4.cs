@@ -349,7 +349,7 @@ public partial class Buttons : MonoBehaviour
 	public void MirrorDory()
 	{
 		this.order = 0;
-		bool flag = this.order < this.totals.countFlounder;
+		bool flag = this.order < this.totals.countMirrorDory;
 		if (flag)
 		{
 			this.click.Play();
@@ -364,7 +364,7 @@ public partial class Buttons : MonoBehaviour
 			this.text[0] = this.wc[0].ToString("F2");
 			this.text[1] = this.wc[1].ToString("F2");
 			this.text[2] = "Top 5 - " + this.totals.mirrorDory[this.order].name;
-			this.text[3] = this.totals.countFlounder.ToString();
+			this.text[3] = this.totals.countMirrorDory.ToString();
 			this.text[4] = (1 + this.order).ToString();
 			this.rank.text = "#" + this.text[4];
 			this.count.text = this.text[3];
