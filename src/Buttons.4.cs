@@ -77,7 +77,7 @@ public partial class Buttons : MonoBehaviour
 			// compared across buttons.
 			float num = Mathf.Sqrt(this.totals.lingFish[this.order].weight) * this.sizer;
 			this.lingFish.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
-			this.granddaddy.GetComponent<UISprite>().color = this.c[this.totals.lingFish[this.order].color];
+			this.lingFish.GetComponent<UISprite>().color = this.c[this.totals.lingFish[this.order].color];
 			this.wc[0] = this.totals.lingFish[this.order].weight;
 			this.wc[1] = this.totals.lingFish[this.order].cash;
 			this.text[0] = this.wc[0].ToString("F2");
