@@ -268,6 +268,8 @@ public partial class Buttons : MonoBehaviour
             mako.SetActive(false);
             smoothDory.SetActive(false);
             sweep.SetActive(false);
+            spottedGrouper.SetActive(false);
+            lemonfish.SetActive(false);
             common.SetActive(false);
             orca.SetActive(false);
             bottle.SetActive(false);
