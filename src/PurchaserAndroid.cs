@@ -563,6 +563,18 @@ public class PurchaserAndroid : MonoBehaviour, IStoreListener
             c = 1;
         }
         PlayerPrefs.SetInt("cccc", c);
+        PlayerPrefs.SetFloat("expCoinClockHour", expCoinClockHour);
+        PlayerPrefs.SetFloat("expCoinClockMin", expCoinClockMin);
+        PlayerPrefs.SetFloat("expCoinClockSec", expCoinClockSec);
+        if (expCoinOn)
+        {
+            ec = 0;
+        }
+        if (expCoinOn == false)
+        {
+            ec = 1;
+        }
+        PlayerPrefs.SetInt("ecec", ec);
         if (noAds)
         {
             yesAds = 1;
@@ -614,6 +626,18 @@ public class PurchaserAndroid : MonoBehaviour, IStoreListener
         if (c == 1)
         {
             coinOn = false;
+        }
+        expCoinClockHour = PlayerPrefs.GetFloat("expCoinClockHour");
+        expCoinClockMin = PlayerPrefs.GetFloat("expCoinClockMin");
+        expCoinClockSec = PlayerPrefs.GetFloat("expCoinClockSec");
+        ec = PlayerPrefs.GetInt("ecec");
+        if (ec == 0)
+        {
+            expCoinOn = true;
+        }
+        if (ec == 1)
+        {
+            expCoinOn = false;
         }
 
     }
