@@ -3161,7 +3161,7 @@ public class Totals : MonoBehaviour {
 		PlayerPrefs.SetInt ("AGem Fish", 0);
 		PlayerPrefs.SetInt ("ABroadbill Swordfish", 0);
 		PlayerPrefs.SetInt ("ARed Cod", 0);
-		PlayerPrefs.SetInt ("AGem Fish", 0);
+		PlayerPrefs.SetInt ("AAmbergris", 0);
 		PlayerPrefs.SetInt ("ALing Fish", 0);
 		PlayerPrefs.SetInt ("ABlue Mackerel", 0);
 		PlayerPrefs.SetInt ("ABluenose", 0);
