@@ -34,7 +34,7 @@ public abstract class Progress : Play
 	}
 }
 
-public class Issue6Progress : Progress
+public class ProgressTests : Progress
 {
 	static readonly string[] Skills = { "AirStackButton", "StealthButton", "SurfaceSpeedButton", "LedgeGrabButton", "ShellFishButton", "Blackout",
 		"FishSense", "FishCarry", "Adrenaline", "ImprovedControl", "DWB", "Killer" };

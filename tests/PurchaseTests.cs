@@ -1,10 +1,11 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
-public class Issue6Purchases : Progress
+public class PurchaseTests : Progress
 {
 	static readonly string[] Buttons = { "BuyExp", "BuyCoin", "BuyBoth24", "BuyRespec", "Buy250", "Buy500", "Buy1000", "Buy5000",
 		"Exp2500", "Exp5000", "Exp10000", "Exp50000", "Base65", "Base100" };
@@ -50,15 +51,15 @@ public class Issue6Purchases : Progress
 	{
 		NewGame();
 		StringWriter log = new StringWriter();
-		TextWriter was = UnityEngine.Debug.output;
-		UnityEngine.Debug.output = log;
+		TextWriter was = Console.Error;
+		Console.SetError(log);
 		try
 		{
 			Do(Buttons.Select(b => "press PurchaserAndroid." + b).ToArray());
 		}
 		finally
 		{
-			UnityEngine.Debug.output = was;
+			Console.SetError(was);
 		}
 		Assert.Equal(14, Regex.Matches(log.ToString(), "OnPurchaseFailed: FAIL").Count);
 		PurchaserAndroid pa = Get<PurchaserAndroid>();

@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-public class Issue6FishLog : Progress
+public class FishLogTests : Progress
 {
 	/// <summary>The 74 pages: the button, the name a catch is logged under, the picture.</summary>
 	static readonly (string button, string name, string picture)[] Pages =
