@@ -69,8 +69,8 @@ namespace Host
 						Frame();
 						break;
 					case "tap":
-						Do("touch " + w[1] + " " + w[2]);
-						Do("release");
+						said.Append(Do("touch " + w[1] + " " + w[2]));
+						said.Append(Do("release"));
 						break;
 					case "fire":
 						Vector2 at = Point(w, 1);
@@ -80,7 +80,7 @@ namespace Host
 						Frame();
 						fingers[1] = new Touch { position = at, phase = TouchPhase.Ended };
 						Frame();
-						Do("release");
+						said.Append(Do("release"));
 						break;
 					case "esc":
 						Input.keysDown.Add(KeyCode.Escape);
