@@ -214,7 +214,6 @@ public class FishState : Fish
 
     private void Start()
     {
-        NextState();
     }
     void Awake()
     {
@@ -399,7 +398,7 @@ public class FishState : Fish
         if (other.gameObject.tag == "Spear" && !hit)
         {
             fishShot = true;
-            tempRotation = transform.rotation.z;
+            tempRotation = transform.eulerAngles.z;
             scale = transform.localScale;
             Rigidbody2D rb = GetComponent<Rigidbody2D>();
             rb.isKinematic = false;
@@ -913,7 +912,7 @@ public class FishState : Fish
                 player.fishShot = false;
                 player.anim.SetBool("FishShot", false);
                 player.busy = false;
-                Destroy(bloodInstance, 15);
+                Destroy(bloodInstance.gameObject, 15);
                 // The blood effect is unparented before the fish can be deactivated, so it plays
                 // out and is destroyed after 15 s instead of vanishing with the fish.
                 bloodInstance.gameObject.transform.parent = null;
@@ -1102,7 +1101,7 @@ public class FishState : Fish
                     player.anim.SetBool("Kill", true);
                     player.busy = false;
                     bloodInstance.gameObject.transform.parent = null;
-                    Destroy(bloodInstance, 15);
+                    Destroy(bloodInstance.gameObject, 15);
                     // addedToList makes coins, records, competition entry and experience apply
                     // once, even though this block repeats each frame until deactivation.
                     if (!addedToList)
@@ -1411,7 +1410,7 @@ public class FishState : Fish
                 }
                 if (equipStats.fatiugeType == 4)
                 {
-                    if (fishName == "Red Moki" || fishName == "Blue Moki" || fishName == "Boar Fish" || fishName == "Porea" || fishName == "Butter Fish" || fishName == "Reef" || fishName == "Rass" || fishName == "Parore" || fishName == "Angel Fish" || fishName == "Silver Drummer")
+                    if (fishName == "Red Moki" || fishName == "Blue Moki" || fishName == "Boar Fish" || fishName == "Porae" || fishName == "Butter Fish" || fishName == "Reef" || fishName == "Wrasse" || fishName == "Parore" || fishName == "Angel Fish" || fishName == "Silver Drummer")
                     {
                         easy = equipStats.fatiuge;
                     }
