@@ -666,9 +666,7 @@ public class Totals : MonoBehaviour {
             tab = 2;
             uJohn.color = Color.white;
             lJohn.text = "John Dori";
-            // The object is built with "John Dory", but the save key below uses "John Dori". Saved
-            // and reloaded entries therefore carry the "John Dori" spelling.
-            johnDori.Add (new JohnDori("John Dory", tempWeight, tempCoin, tempColor));
+            johnDori.Add (new JohnDori("John Dori", tempWeight, tempCoin, tempColor));
 			johnDori.Sort(delegate(JohnDori s2, JohnDori s1) {
 					
 				return s1.weight.CompareTo (s2.weight);
@@ -1555,7 +1553,7 @@ public class Totals : MonoBehaviour {
             tab = 9;
             uDemosile.color = Color.white;
             lDemosile.text = "Demoiselle";
-            demosile.Add (new Demosile(tempName, tempWeight, tempCoin, tempColor));
+            demosile.Add (new Demosile("Demoiselle", tempWeight, tempCoin, tempColor));
 		
 			demosile.Sort(delegate(Demosile s2, Demosile s1) {
 				
@@ -2889,10 +2887,8 @@ public class Totals : MonoBehaviour {
 		if (tempName == "Hector") {
             tab = 18;
             uHector.color = Color.white;
-            lHector.text = "Orca Dolphin";
-            // The Hector entry is built with the name "Orca", but its save keys use "Hector".
-            // After a reload the entry name becomes "Hector".
-            hector.Add(new Hector("Orca", tempWeight, tempCoin, tempColor));
+            lHector.text = "Hector Dolphin";
+            hector.Add(new Hector("Hector", tempWeight, tempCoin, tempColor));
 
 			hector.Sort(delegate(Hector s2, Hector s1) {
 				
@@ -3249,8 +3245,6 @@ public class Totals : MonoBehaviour {
             uHapuka.color = Color.white;
             lHapuka.text = "Hapuka";
 		}
-		// The key is "John Dori", the spelling SaveFish used, not the "John Dory" name given to
-		// the entry at catch time.
 		countJohn = PlayerPrefs.GetInt ("AJohn Dori");
 		for (int a = 0; a < countJohn && a<5; a++) {
 			johnDori.Add (new JohnDori(PlayerPrefs.GetString ("John Dori" + a), PlayerPrefs.GetFloat ("wJohn Dori" + a), PlayerPrefs.GetFloat ("soldJohn Dori" + a), PlayerPrefs.GetInt ("cJohn Dori" + a)));
@@ -3684,8 +3678,6 @@ public class Totals : MonoBehaviour {
 		for (int a = 0; a < countHector && a<5; a++) {
 			 hector.Add (new Hector(PlayerPrefs.GetString ("Hector" + a), PlayerPrefs.GetFloat ("wHector" + a), PlayerPrefs.GetFloat ("soldHector" + a), PlayerPrefs.GetInt ("cHector" + a)));
 			uHector.color = Color.white;
-			// On reload the label reads "Hector Dolphin", whereas updateList sets "Orca Dolphin"
-			// for the same entry.
 			lHector.text = "Hector Dolphin";
 
 		}

@@ -71,4 +71,26 @@ public class Issue4Fish : FishPlay
 		Assert.Contains("= 12", Do("show porae(Clone).FishState.easy"));
 		Assert.Contains("= 12", Do("show rass(Clone).FishState.easy"));
 	}
+
+	[Fact]
+	public void JohnDoryDemoiselleAndHectorKeepTheirNamesThroughAReload()
+	{
+		NewGame();
+		Do("fire");
+		foreach (string species in new[] { "johnDori", "demosile", "hector" })
+		{
+			Spawn(species, 1, -1);
+			Do("contact collision enter Spear(Clone) " + species + "(Clone)");
+		}
+		Do("run 30");
+		Totals totals = Get<Totals>();
+		string[] caught = { totals.johnDori[0].name, totals.demosile[0].name, totals.hector[0].name, totals.lHector.text };
+
+		Restart();
+		Do("press StartMenu.Continue");
+
+		totals = Get<Totals>();
+		Assert.Equal(new[] { "John Dori", "Demoiselle", "Hector", "Hector Dolphin" }, caught);
+		Assert.Equal(caught, new[] { totals.johnDori[0].name, totals.demosile[0].name, totals.hector[0].name, totals.lHector.text });
+	}
 }
