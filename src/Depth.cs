@@ -22,7 +22,7 @@ public class Depth : MonoBehaviour {
 		depth.text = "Depth: " + playerDepth.ToString ("F1") + " feet";
 
 		if (playerDepth <= -100) {
-			deepestDive = playerDepth;
+			deepestDive = Mathf.Min (deepestDive, playerDepth);
 			check = true;
 			but.reset = false;
 		}

@@ -266,7 +266,7 @@ public class PlayerController : MonoBehaviour {
 				// Alpha grows linearly with depth. For example, y = -50 gives 0.5, and y = -100
 				// gives 1, the deepest value set here.
 				alphaNum = transform.position.y * -0.01f;
-				vision.color = new Color (46f, 124f, 200f, alphaNum);
+				vision.color = new Color (46f / 255f, 124f / 255f, 200f / 255f, alphaNum);
 			}
 		}
 

@@ -282,6 +282,7 @@ namespace UnityEngine
 
 		public static float Sqrt(float f) { return (float)Math.Sqrt(f); }
 		public static float Abs(float f) { return Math.Abs(f); }
+		public static float Min(float a, float b) { return Math.Min(a, b); }
 		public static float Atan2(float y, float x) { return (float)Math.Atan2(y, x); }
 		public static int FloorToInt(float f) { return (int)Math.Floor(f); }
 		public static int RoundToInt(float f) { return (int)Math.Round(f); }
