@@ -138,6 +138,7 @@ namespace Host
 			(null, "AllSkills.fishcarryMod", 2f),
 			(null, "AllSkills.adrenalineMod", 2f),
 			(null, "AllSkills.adrenalineModTwo", 20f),
+			(null, "AllSkills.stealthZoneOffDone", true),
 			(null, "Buttons.sizer", 1f),
 			(null, "Buttons.c", new[] { Color.white, Color.red, Color.green, Color.blue, Color.cyan, Color.black, new Color(1, 1, 0), new Color(1, 0, 1),
 				new Color(1, 0.5f, 0), new Color(0.5f, 0, 1), new Color(0, 0.5f, 0), new Color(0.5f, 0.5f, 0.5f), new Color(0.6f, 0.3f, 0), new Color(1, 0.7f, 0.8f), new Color(0, 0.5f, 0.5f) }),
