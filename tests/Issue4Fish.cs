@@ -11,6 +11,109 @@ public class Issue4Fish : FishPlay
 	}
 
 	[Fact]
+	public void SpawnersNearTheDiverPutOutFishThatCruiseTheirWaypointsAndLeaveBeyond70()
+	{
+		NewGame();
+		Assert.Null(Find("SpawnSurface1").GetComponent<SpawnerNew>());
+		Assert.NotNull(Find("SpawnDeep1").GetComponent<SpawnerNew>());
+		Vector3 diver = Find("Player").transform.position;
+		FishState fish = Engine.SceneObjects().Where(g => g.activeInHierarchy).Select(g => g.GetComponent<FishState>())
+			.Where(f => f != null).OrderBy(f => Vector3.Distance(f.transform.position, diver)).First();
+		Transform first = fish.currentTargt;
+		Assert.Equal(FishState.State.Cruise, fish.state);
+		Assert.Equal("Waypoints", first.parent.name);
+
+		for (int i = 0; i < 600 && fish.currentTargt == first; i++)
+			Do("run 1");
+
+		Assert.NotEqual(first, fish.currentTargt);
+		Assert.Equal(first.name.Split(' ')[0], fish.currentTargt.name.Split(' ')[0]);
+		int spawned = Get<Stats>().currentSpawnAmount;
+		diver = Find("Player").transform.position;
+		fish = Engine.SceneObjects().Where(g => g.activeInHierarchy && g.name == fish.name).Select(g => g.GetComponent<FishState>())
+			.OrderBy(f => Vector3.Distance(f.transform.position, diver)).First();
+		Do("contact trigger enter torso " + fish.name);
+		Assert.Equal(FishState.State.Spook, fish.state);
+		Do("run 450");
+		Assert.False(fish.gameObject.activeSelf);
+		Assert.True(Get<Stats>().currentSpawnAmount < spawned);
+	}
+
+	[Fact]
+	public void TwoFingersOneLiftingFireASpearThatSpooksThenHooksAFish()
+	{
+		NewGame();
+		Spawn("snapper", 8, -1);
+		Assert.Contains("Spear(Clone)", Do("fire 8 0"));
+		Assert.True(Find("Spear(Clone)").GetComponent<Rigidbody2D>().velocity.x > 5);
+		Assert.DoesNotContain("Spear(Clone)", Do("fire 8 0"));
+		Assert.Contains("shown: Spear(Clone)", Do("run 67", "fire 8 0"));
+
+		Do("contact trigger enter Spear(Clone) snapper(Clone)");
+		Assert.Equal(FishState.State.Spook, Find("snapper(Clone)").GetComponent<FishState>().state);
+		Assert.Contains("shown: FishOn", Do("contact collision enter Spear(Clone) snapper(Clone)"));
+		Assert.Contains(Find("snapper(Clone)").GetComponent<FishState>().state, new[] { FishState.State.Stone, FishState.State.Die });
+		Assert.True(Get<PlayerController>().fishShot);
+	}
+
+	[Fact]
+	public void AHookedFishFightsAndIsBaggedWhenTheDiverSurfacesWithIt()
+	{
+		NewGame();
+		Do("seed 4");
+		FishState fish = Hook("snapper", 0, -12);
+		Assert.Equal(FishState.State.Die, fish.state);
+
+		string said = Do("touch 0 0", "run 600");
+
+		Assert.Matches("BreakInfo: \"(Superb|Good|Average) shot", said);
+		Assert.Contains("BreakInfo: \"Bagged: " + fish.weight.ToString("F2") + "kg Snapper\"", said);
+		Assert.Equal(20 + fish.totalCoin, Get<CoinTotal>().coinTot, 2);
+		Assert.Equal(fish.weight, Get<Totals>().snapper[0].weight);
+		Assert.Equal(fish.exp, Get<Stats>().experience);
+		Assert.False(fish.gameObject.activeSelf);
+		Assert.False(Get<PlayerController>().fishShot);
+	}
+
+	[Fact]
+	public void AHeavyFishBreaksTheLineAndGetsAway()
+	{
+		NewGame();
+		FishState fish = Hook("orca", 0, -10);
+
+		string said = Do("run 100");
+
+		Assert.Contains("BreakInfo: \"Fish lost!!\"", said);
+		Assert.Contains("shown: Break", said);
+		Assert.Contains("hidden: FishOn", said);
+		Assert.Contains(fish.state, new[] { FishState.State.Spook, FishState.State.Cruise });
+		Assert.False(Get<PlayerController>().fishShot);
+		Assert.Empty(Get<Totals>().orca);
+		Assert.Equal(20f, Get<CoinTotal>().coinTot);
+		Assert.Contains("hidden: Break", Do("run 90"));
+	}
+
+	[Fact]
+	public void TheBagKeepsTheHeaviestFiveOfASpecies()
+	{
+		NewGame();
+		Totals totals = Get<Totals>();
+		foreach (float weight in new[] { 3f, 9f, 1f, 7f, 5f, 8f })
+		{
+			totals.tempName = "Snapper";
+			totals.tempWeight = weight;
+			totals.updateList();
+		}
+		Assert.Equal(new[] { 9f, 8f, 7f, 5f, 3f }, totals.snapper.Select(s => s.weight));
+
+		Do("run 1");
+		Restart();
+		Do("press StartMenu.Continue");
+
+		Assert.Equal(new[] { 9f, 8f, 7f, 5f, 3f }, Get<Totals>().snapper.Select(s => s.weight));
+	}
+
+	[Fact]
 	public void AFishOnItsFirstOutingRunsOneStateAtATime()
 	{
 		NewGame();
