@@ -3,7 +3,7 @@ using GooglePlayGames;
 using UnityEngine;
 using Xunit;
 
-/// <summary>A game of issue 6's tests: catches landed as FishState's capture pays them out.</summary>
+/// <summary>Play, with catches landed as FishState's capture pays them out.</summary>
 public abstract class Progress : Play
 {
 	/// <summary>A few frames first: on an empty save LoadIAP switches the boosts on at 0 and their clocks end them.</summary>

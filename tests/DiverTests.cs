@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>The diver: swimming, buoyancy, depth, hiding, air, blackout and respawn.</summary>
-public class Issue4Diver : FishPlay
+public class DiverTests : FishPlay
 {
 	[Fact]
 	public void ATouchSwimsTheDiverWhoFloatsAboveTheBeltAndSinksBelowIt()

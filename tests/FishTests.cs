@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>Fish: spawning and roaming, the shot, the fight, the line break and the bag.</summary>
-public class Issue4Fish : FishPlay
+public class FishTests : FishPlay
 {
 	int Blood()
 	{

@@ -6,7 +6,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>Competitions, achievements and leaderboards.</summary>
-public class Issue4Comps : FishPlay
+public class CompsTests : FishPlay
 {
 	[Fact]
 	public void AButterfishCompetitionCountsTheCatchAndEndsWhenTheClockRunsOut()

@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>Shellfish, crayfish and kina on the sea floor.</summary>
-public class Issue4Shellfish : FishPlay
+public class ShellfishTests : FishPlay
 {
 	[Fact]
 	public void ACrayfishBoltsForCoverIsPickedUpThereAndSoldAtTheSurface()
