@@ -256,12 +256,12 @@ namespace Host
 			("ShopMasks.equipedSymbol", 12), ("ShopMasks.maskChange", 12), ("ShopMasks.guns", 12), ("ShopMasks.suitSelct", 12),
 			("ShopMasks.countGuns", 12), ("ShopMasks.statsSave", 12),
 			("ShopFins.equipedSymbol", 2), ("ShopFins.maskChange", 20), ("ShopFins.guns", 3), ("ShopFins.suitSelct", 3),
-			("ShopFins.countGuns", 3), ("ShopFins.statsSave", 3),
-			("ShopGlove.equipedSymbol", 2), ("ShopGlove.guns", 3), ("ShopGlove.suitSelct", 3), ("ShopGlove.countGuns", 3), ("ShopGlove.statsSave", 3),
-			("ShopBoot.equipedSymbol", 2), ("ShopBoot.guns", 3), ("ShopBoot.suitSelct", 3), ("ShopBoot.countGuns", 3), ("ShopBoot.statsSave", 3),
+			("ShopFins.statsSave", 3),
+			("ShopGlove.equipedSymbol", 2), ("ShopGlove.guns", 3), ("ShopGlove.suitSelct", 3), ("ShopGlove.statsSave", 3),
+			("ShopBoot.equipedSymbol", 2), ("ShopBoot.guns", 3), ("ShopBoot.suitSelct", 3), ("ShopBoot.statsSave", 3),
 			("ShopBelt.equipedSymbol", 3), ("ShopBelt.guns", 4), ("ShopBelt.suitSelct", 4), ("ShopBelt.countGuns", 4), ("ShopBelt.statsSave", 4),
-			("ShopBungie.equipedSymbol", 3), ("ShopBungie.guns", 4), ("ShopBungie.suitSelct", 4), ("ShopBungie.countGuns", 4), ("ShopBungie.statsSave", 4),
-			("ShopBoui.equipedSymbol", 3), ("ShopBoui.guns", 4), ("ShopBoui.suitSelct", 4), ("ShopBoui.countGuns", 4), ("ShopBoui.statsSave", 4),
+			("ShopBungie.equipedSymbol", 3), ("ShopBungie.guns", 4), ("ShopBungie.suitSelct", 4), ("ShopBungie.statsSave", 4),
+			("ShopBoui.equipedSymbol", 3), ("ShopBoui.guns", 4), ("ShopBoui.suitSelct", 4), ("ShopBoui.statsSave", 4),
 			("ShopBoui.m", 3),
 			("Kina.kina", 4), ("Kina.kinaSounds", 3), ("Paua.pauaSprite", 8), ("Paua.m", 6), ("Scallop.scallopSprites", 4), ("Scallop.m", 11),
 			("MusselAction.musselSprites", 2), ("Ambergris.musselSprites", 2), ("CrayFish.m", 6), ("SeeThrough.sr", 1), ("FishState.m", 15),
@@ -280,12 +280,13 @@ namespace Host
 			+ "broadbill cardinalFish lingFish gemFish redCod trumpeter mackerel bluenose blueMarlin bluefinTuna bigeye blackGoat flounder mirrorDory mako "
 			+ "smoothDory sweep lemonfish spottedGrouper common hector orca turtle bottle seal blueWare amber").Split(' ').Select(f => "Buttons." + f));
 
-		/// <summary>Placeholder sprites switched off when the scene starts: the stealth sign and the skills' level pips.</summary>
-		static readonly HashSet<string> PlaceholderSpritesOff = new HashSet<string>(("stealthy air stealth surface ledge shell blackout fishsense fishcarry "
-			+ "adrenaline improved dwb killer").Split(' ').Select(f => "AllSkills." + f));
-
-		/// <summary>Sprites switched off when the scene starts; the scripts switch them on.</summary>
-		static readonly string[] SpritesOff = { "Break", "FishOn", "PickUpKina", "PickUpPaua", "PickUpScallop", "PickUpMussel", "PickUpCray" };
+		/// <summary>
+		/// Sprites switched off when the scene starts; the scripts switch them on: notices, prompts,
+		/// the stealth sign and the skills' level pips.
+		/// </summary>
+		static readonly HashSet<string> SpritesOff = new HashSet<string>(("Break FishOn PickUpKina PickUpPaua PickUpScallop PickUpMussel PickUpCray "
+			+ "AllSkills.stealthy AllSkills.air AllSkills.stealth AllSkills.surface AllSkills.ledge AllSkills.shell AllSkills.blackout AllSkills.fishsense "
+			+ "AllSkills.fishcarry AllSkills.adrenaline AllSkills.improved AllSkills.dwb AllSkills.killer").Split(' '));
 
 		/// <summary>Builds scene "2"; the roots kept from an earlier load are not built again.</summary>
 		public static void Build(string sceneName)
@@ -305,7 +306,7 @@ namespace Host
 			{
 				foreach (string sound in Sounds)
 					Make(sound, null, 0, new[] { typeof(AudioSource) }).transform.parent = built["UI Root"].transform;
-				foreach (string sprite in SpritesOff)
+				foreach (string sprite in SpritesOff.Where(built.ContainsKey))
 					built[sprite].GetComponent<UISprite>().enabled = false;
 			}
 			if (built.ContainsKey("Boie fish"))
@@ -525,7 +526,7 @@ namespace Host
 				}
 				else if (type != typeof(Transform))
 					go.AddComponent(type);
-				if (type == typeof(UISprite) && PlaceholderSpritesOff.Contains(name.Split('[')[0]))
+				if (type == typeof(UISprite) && SpritesOff.Contains(name.Split('[')[0]))
 					((UISprite)go.GetComponent(type)).enabled = false;
 				placeholders[name] = go;
 			}

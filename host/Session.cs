@@ -92,7 +92,14 @@ namespace Host
 						MethodInfo method = target.GetType().GetMethod(call[1], BindingFlags.Instance | BindingFlags.Public, null, Type.EmptyTypes, null);
 						if (method == null)
 							throw new ArgumentException("no button " + w[1]);
-						method.Invoke(target, null);
+						try
+						{
+							method.Invoke(target, null);
+						}
+						catch (TargetInvocationException e)
+						{
+							Engine.LogException(e.InnerException);
+						}
 						Engine.EndFrame();
 						break;
 					case "type":
@@ -114,11 +121,7 @@ namespace Host
 						return "  unknown command: " + line.Trim() + "\n";
 				}
 			}
-			catch (TargetInvocationException e)
-			{
-				said.Append("  [exception] " + e.InnerException.GetType().Name + ": " + e.InnerException.Message + "\n");
-			}
-			catch (Exception e) when (e is ArgumentException || e is FormatException || e is IndexOutOfRangeException || e is InvalidCastException || e is NullReferenceException || e is ArgumentOutOfRangeException)
+			catch (Exception e)
 			{
 				return "  cannot do \"" + line.Trim() + "\": " + e.Message + "\n";
 			}

@@ -39,7 +39,8 @@ namespace UnityEngine
 		/// <summary>Exceptions the scripts threw; Unity logs them and goes on.</summary>
 		public static readonly List<Exception> errors = new List<Exception>();
 
-		internal static void LogException(Exception e)
+		/// <summary>Logs an exception a script threw and goes on, as Unity does.</summary>
+		public static void LogException(Exception e)
 		{
 			errors.Add(e);
 			Console.WriteLine("[exception] " + e.GetType().Name + ": " + e.Message + " " + e.StackTrace?.Split('\n').FirstOrDefault()?.Trim());
