@@ -106,6 +106,8 @@ namespace Host
 						((UILabel)Resolve(w[1])).text = string.Join(" ", w.Skip(2));
 						break;
 					case "contact":
+						if (!new[] { "trigger", "collision" }.Contains(w[1]) || !new[] { "enter", "exit" }.Contains(w[2]))
+							throw new ArgumentException("contact trigger|collision enter|exit A B");
 						if (!Engine.Contact(Named(w[3]), Named(w[4]), w[1] == "trigger", w[2] == "enter"))
 							said.Append("  no contact: an object is inactive or has no enabled collider\n");
 						Engine.EndFrame();
