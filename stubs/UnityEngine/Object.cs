@@ -131,6 +131,8 @@ namespace UnityEngine
 					continue;
 				Component cc = (Component)Activator.CreateInstance(c.GetType());
 				cc.gameObject = copy;
+				if (c is Behaviour b)
+					((Behaviour)cc).enabled = b.enabled;
 				copy.components.Add(cc);
 				map[c] = cc;
 			}
