@@ -122,6 +122,16 @@ public class ShopTests : Play
 		return "$" + amount.ToString("F2");
 	}
 
+	/// <summary>The shop opened, its stock item worn, then its first item bought and worn: the stock item's gear and look.</summary>
+	(string gear, string look) WearingTheFirstItem(string open, string shop, string one)
+	{
+		Open(open);
+		Press(shop, "suitSelect1", "suitPurchase");
+		(string, string) stock = (Gear(), Look(shop));
+		Press(shop, one, "suitPurchase");
+		return stock;
+	}
+
 	[Fact]
 	public void ChoosingAnItemShowsItsRangesAndPriceOrWhenOwnedItsStatsAndSellPrice()
 	{
@@ -199,11 +209,7 @@ public class ShopTests : Play
 		Shopping("buy_5000");
 		foreach (var s in Shops)
 		{
-			Open(s.open);
-			Press(s.shop, "suitSelect1", "suitPurchase");
-			string gear = Gear();
-			string look = Look(s.shop);
-			Press(s.shop, s.one, "suitPurchase");
+			(string gear, string look) = WearingTheFirstItem(s.open, s.shop, s.one);
 			float coins = Get<CoinTotal>().coinTot;
 
 			Press(s.shop, "reRoll");
@@ -267,11 +273,7 @@ public class ShopTests : Play
 		Shopping("buy_5000");
 		foreach (var s in Shops)
 		{
-			Open(s.open);
-			Press(s.shop, "suitSelect1", "suitPurchase");
-			string gear = Gear();
-			string look = Look(s.shop);
-			Press(s.shop, s.one, "suitPurchase");
+			(string gear, string look) = WearingTheFirstItem(s.open, s.shop, s.one);
 
 			Press(s.shop, "suitSelect1", "suitPurchase");
 
