@@ -101,7 +101,9 @@ namespace UnityEngine
 		{
 			frame++;
 			Time.time += Time.deltaTime;
-			foreach (MonoBehaviour mb in Behaviours())
+			// What is made during the frame has its Start, Update and coroutines from the next frame on.
+			List<MonoBehaviour> behaviours = scene.SelectMany(g => g.components).OfType<MonoBehaviour>().ToList();
+			foreach (MonoBehaviour mb in behaviours)
 			{
 				if (!mb.started && Live(mb))
 				{
@@ -111,12 +113,12 @@ namespace UnityEngine
 			}
 			foreach (Rigidbody2D body in scene.Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<Rigidbody2D>().ToList())
 				body.Step(Time.deltaTime);
-			foreach (MonoBehaviour mb in Behaviours())
+			foreach (MonoBehaviour mb in behaviours)
 			{
 				if (mb.started && Live(mb))
 					mb.Message("Update");
 			}
-			foreach (MonoBehaviour mb in Behaviours())
+			foreach (MonoBehaviour mb in behaviours)
 			{
 				if (!mb.destroyed && mb.gameObject.activeInHierarchy)
 					mb.StepCoroutines();
@@ -150,11 +152,6 @@ namespace UnityEngine
 		static bool Live(MonoBehaviour mb)
 		{
 			return !mb.destroyed && mb.enabled && mb.gameObject.activeInHierarchy;
-		}
-
-		static List<MonoBehaviour> Behaviours()
-		{
-			return scene.SelectMany(g => g.components).OfType<MonoBehaviour>().ToList();
 		}
 
 		static void DestroyNow(Object obj)
