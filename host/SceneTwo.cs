@@ -271,6 +271,7 @@ namespace Host
 		static readonly HashSet<string> ShownAtStart = new HashSet<string>
 		{
 			"StartMenu.start", "StartMenu.ner", "StartMenu.con", "StartMenu.warning", "StartMenu.nz", "Buttons.mainB",
+			"Buttons.htp1", "Buttons.skill1", "Buttons.misc1",
 		};
 
 		/// <summary>The fish log's species pictures: placeholder objects with the UISprite that its pages colour.</summary>

@@ -33,6 +33,9 @@ namespace Host
 			shown = See();
 		}
 
+		/// <summary>Reached only through the paid respec (PurchaserAndroid.ProcessPurchase): no button calls them.</summary>
+		static readonly HashSet<string> PaidOnly = new HashSet<string> { "Stats.Respec", "AllSkills.Respec" };
+
 		/// <summary>The scene's component of type T.</summary>
 		public T Get<T>() where T : Component
 		{
@@ -90,7 +93,7 @@ namespace Host
 						string[] call = w[1].Split('.');
 						Component target = Component(call[0]);
 						MethodInfo method = target.GetType().GetMethod(call[1], BindingFlags.Instance | BindingFlags.Public, null, Type.EmptyTypes, null);
-						if (method == null)
+						if (method == null || PaidOnly.Contains(w[1]))
 							throw new ArgumentException("no button " + w[1]);
 						try
 						{
@@ -108,7 +111,7 @@ namespace Host
 					case "contact":
 						if (!new[] { "trigger", "collision" }.Contains(w[1]) || !new[] { "enter", "exit" }.Contains(w[2]))
 							throw new ArgumentException("contact trigger|collision enter|exit A B");
-						if (!Engine.Contact(Named(w[3]), Named(w[4]), w[1] == "trigger", w[2] == "enter"))
+						if (!Engine.Contact(Named(w[3]), Named(string.Join(" ", w.Skip(4))), w[1] == "trigger", w[2] == "enter"))
 							said.Append("  no contact: an object is inactive or has no enabled collider\n");
 						Engine.EndFrame();
 						break;

@@ -9,6 +9,11 @@ public class DiverTests : FishPlay
 	{
 		NewGame();
 		Transform diver = Find("Player").transform;
+		AimAssist arm = Get<AimAssist>();
+		Do("touch -20 -5", "release");
+		Assert.False(arm.facingRight);
+		Do("touch 20 -5", "release");
+		Assert.True(arm.facingRight);
 		Do("touch 0 -20", "run 300", "release", "run 1");
 		float y = diver.position.y;
 		Do("run 60");

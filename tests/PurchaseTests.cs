@@ -119,6 +119,7 @@ public class PurchaseTests : Progress
 		EquipStats eq = Get<EquipStats>();
 		Assert.True(Get<ShopGuns>().suitEquiped[1] && Get<ShopWetSuits>().suitEquiped[1]);
 		Assert.NotEqual(3f, eq.accuracy);
+		Assert.Contains("no button", game.Do("press Stats.Respec"));
 
 		Bought("respec_stats_skills");
 		Stats stats = Get<Stats>();

@@ -41,6 +41,9 @@ public class ShellfishTests : FishPlay
 		Do("touch 6 2", "run 150");
 		Assert.Equal(20 + paua.totalCoin, Get<CoinTotal>().coinTot, 2);
 		Assert.Single(Get<Totals>().pauaList);
+
+		Do("contact trigger enter Player Paua (1)");
+		Assert.True(Find("Paua (1)").GetComponent<Paua>().orange);
 	}
 
 	[Fact]

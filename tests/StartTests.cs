@@ -111,13 +111,17 @@ public class StartTests : Play
 		Assert.False(Get<Buttons>().mainB.activeSelf);
 		Buttons b = Get<Buttons>();
 
-		Do("press Buttons.BackHTP", "press Buttons.HowToPlay", "press Buttons.HTP");
-		Assert.True(b.howToPlay.activeSelf && b.htp2.activeSelf);
+		Do("press Buttons.BackHTP", "press Buttons.HowToPlay");
+		Assert.True(b.htp1.activeSelf);
+		Do("press Buttons.HTP");
+		Assert.True(b.howToPlay.activeSelf && b.htp2.activeSelf && !b.htp1.activeSelf);
 		Do("press Buttons.HTP", "press Buttons.HTP");
 		Assert.True(b.htp1.activeSelf && !b.htp3.activeSelf);
 		Do("press Buttons.BackHTP", "press Buttons.Char");
 		Assert.True(b.character.activeSelf && !b.mainB.activeSelf);
-		Do("press Buttons.SwitchSkills", "press Buttons.MoreSkills");
+		Do("press Buttons.SwitchSkills");
+		Assert.True(b.skill1.activeSelf && b.misc1.activeSelf);
+		Do("press Buttons.MoreSkills");
 		Assert.True(b.skills.activeSelf && b.skill2.activeSelf && !b.character.activeSelf);
 		Do("press Buttons.SwitchStats", "press Buttons.LevelUp", "press Buttons.BackChar");
 		Assert.True(b.mainB.activeSelf && !b.character.activeSelf);

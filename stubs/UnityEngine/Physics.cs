@@ -1,6 +1,7 @@
 // Stand-in for Unity's engine (2D physics): not Unity's code. A Rigidbody2D integrates its
 // velocity, forces and gravity into the position each frame; there is no collision detection:
-// contacts come from the host (Engine.Contact), and Physics2D.Raycast hits nothing.
+// contacts come from the host (Engine.Contact), and Physics2D.Raycast of zero direction answers its
+// own starting point; any other ray hits nothing.
 using System;
 
 namespace UnityEngine
@@ -99,6 +100,8 @@ namespace UnityEngine
 	{
 		public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction)
 		{
+			if (direction.x == 0 && direction.y == 0)
+				return new RaycastHit2D { point = origin };
 			return new RaycastHit2D();
 		}
 	}
