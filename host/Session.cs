@@ -36,12 +36,6 @@ namespace Host
 		/// <summary>Reached only through the paid respec (PurchaserAndroid.ProcessPurchase): no button calls them.</summary>
 		static readonly HashSet<string> PaidOnly = new HashSet<string> { "Stats.Respec", "AllSkills.Respec" };
 
-		/// <summary>The scene's component of type T.</summary>
-		public T Get<T>() where T : Component
-		{
-			return Engine.SceneObjects().Select(g => g.GetComponent<T>()).FirstOrDefault(c => c != null);
-		}
-
 		/// <summary>Runs one typed command and returns what a player would see change.</summary>
 		public string Do(string line)
 		{

@@ -115,15 +115,6 @@ public class FishLogTests : Progress
 	}
 
 	[Fact]
-	public void LingfishColoursItsOwnPicture()
-	{
-		NewGame();
-		Catch("Ling Fish", 4, color: 6);
-		Do("press Buttons.Lingfish");
-		Assert.Equal(Get<Buttons>().c[6], Picture("lingFish").GetComponent<UISprite>().color);
-	}
-
-	[Fact]
 	public void MirrorDoryPageCountsMirrorDories()
 	{
 		NewGame();

@@ -48,9 +48,10 @@ public abstract class Play : IDisposable
 		return said;
 	}
 
+	/// <summary>The scene's component of type T.</summary>
 	protected T Get<T>() where T : Component
 	{
-		return game.Get<T>();
+		return Engine.SceneObjects().Select(g => g.GetComponent<T>()).FirstOrDefault(c => c != null);
 	}
 
 	protected GameObject Find(string name)

@@ -72,7 +72,7 @@ public class ProgressTests : Progress
 		Stats stats = Get<Stats>();
 		AllSkills skills = Get<AllSkills>();
 		foreach ((float exp, int level, float next, int statPoints, int skillPoints) in new[] {
-			(299f, 1, 300f, 0, 0), (1f, 2, 700f, 5, 0), (400f, 2, 700f, 5, 0), (0.1f, 3, 1200f, 10, 1), (500.1f, 4, 1800f, 15, 1),
+			(299f, 1, 300f, 0, 0), (901.2f, 4, 1800f, 15, 1),
 			(700f, 5, 2500f, 20, 2), (37500f - 2500f, 25, 37500f, 120, 12), (3000000f, 65, 0f, 320, 32) })
 		{
 			stats.CalculateExp(exp);

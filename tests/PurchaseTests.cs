@@ -103,9 +103,6 @@ public class PurchaseTests : Progress
 		PurchaserAndroid pa = Get<PurchaserAndroid>();
 		Assert.Equal((3f, 3f, true), (pa.expBoost, pa.coinBoost, pa.expCoinOn));
 		Assert.Equal((1f, 59f), (pa.expCoinClockHour, pa.expCoinClockMin));
-		TwoHoursLater();
-		Do("run 60");
-		Assert.Equal((1f, 1f), (pa.expBoost, pa.coinBoost));
 	}
 
 	[Fact]

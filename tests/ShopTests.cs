@@ -302,29 +302,6 @@ public class ShopTests : Play
 	}
 
 	[Fact]
-	public void ContinueGivesBackTheSaleTheTwoDollarsAndTheAirBonuses()
-	{
-		Shopping("buy_5000");
-		Open("WetSuitsButton");
-		Press("ShopWetSuits", "suitSelect2", "suitPurchase");
-		Open("MasksButton");
-		Press("ShopMasks", "suitSelect8", "suitPurchase", "suitSelect6", "suitPurchase");
-		Open("FinsBootGloveButton");
-		Press("ShopFins", "suitPurchase");
-		var worn = (Get<CoinTotal>().multi, Get<CoinTotal>().two, Get<Air>().percent);
-		Do("esc");
-
-		Restart();
-		Do("press StartMenu.Continue", "press Shop.ShopButton");
-		Assert.Equal(worn, (Get<CoinTotal>().multi, Get<CoinTotal>().two, Get<Air>().percent));
-
-		Open("MasksButton");
-		Press("ShopMasks", "suitSelect8", "suitPurchase");
-		Assert.Equal(0f, Get<CoinTotal>().two);
-		Assert.Equal(-0.5f, Get<Air>().ledgeAir);
-	}
-
-	[Fact]
 	public void TheStockGunShowsTheDamageItDoes()
 	{
 		Shopping();

@@ -46,7 +46,6 @@ namespace UnityEngine
 	public class Animator : Behaviour
 	{
 		public readonly System.Collections.Generic.Dictionary<string, bool> bools = new System.Collections.Generic.Dictionary<string, bool>();
-		public string lastTrigger;
 
 		public void SetBool(string name, bool value)
 		{
@@ -55,7 +54,6 @@ namespace UnityEngine
 
 		public void SetTrigger(string name)
 		{
-			lastTrigger = name;
 		}
 	}
 

@@ -25,24 +25,14 @@ namespace UnityEngine
 			}
 		}
 
-		static Dictionary<string, string[]> Store
-		{
-			get
-			{
-				if (store == null)
-					path = Path.Combine(Path.GetTempPath(), "playerprefs.json");
-				return store;
-			}
-		}
-
 		static string Get(string key, string type)
 		{
-			return Store.TryGetValue(key, out string[] v) && v[0] == type ? v[1] : null;
+			return store.TryGetValue(key, out string[] v) && v[0] == type ? v[1] : null;
 		}
 
 		static void Set(string key, string type, string value)
 		{
-			Store[key] = new[] { type, value };
+			store[key] = new[] { type, value };
 			dirty = true;
 		}
 
@@ -85,7 +75,7 @@ namespace UnityEngine
 
 		public static void DeleteAll()
 		{
-			Store.Clear();
+			store.Clear();
 			dirty = true;
 		}
 
