@@ -129,11 +129,10 @@ namespace UnityEngine
 			{
 				if (c is Transform)
 					continue;
-				Component cc = (Component)Activator.CreateInstance(c.GetType());
-				cc.gameObject = copy;
+				// The copy is not in the scene yet, so nothing wakes until Clone registers it.
+				Component cc = copy.AddComponent(c.GetType());
 				if (c is Behaviour b)
 					((Behaviour)cc).enabled = b.enabled;
-				copy.components.Add(cc);
 				map[c] = cc;
 			}
 			foreach (Transform child in source.transform.children)
