@@ -431,9 +431,15 @@ namespace Host
 			return float.Parse(s, CultureInfo.InvariantCulture);
 		}
 
-		static IEnumerable<Component> GetComponents(this GameObject go, string typeName)
+		/// <summary>The object's own components, not its children's.</summary>
+		internal static IEnumerable<Component> OwnComponents(this GameObject go)
 		{
-			return go.GetComponentsInChildren<Component>(true).Where(c => c.gameObject == go && c.GetType().Name == typeName);
+			return go.GetComponentsInChildren<Component>(true).Where(c => c.gameObject == go);
+		}
+
+		internal static IEnumerable<Component> GetComponents(this GameObject go, string typeName)
+		{
+			return go.OwnComponents().Where(c => c.GetType().Name == typeName);
 		}
 
 		static FieldInfo Field(Type type, string name)
@@ -458,7 +464,7 @@ namespace Host
 			for (int i = 0; i < root.childCount; i++)
 				placeholders[root.GetChild(i).name] = root.GetChild(i).gameObject;
 			Assembly game = typeof(Stats).Assembly;
-			foreach (Component c in made.SelectMany(g => g.GetComponentsInChildren<Component>(true).Where(x => x.gameObject == g)).Where(x => x.GetType().Assembly == game).ToList())
+			foreach (Component c in made.SelectMany(g => g.OwnComponents()).Where(x => x.GetType().Assembly == game).ToList())
 			{
 				string owner = c.GetType().Name;
 				foreach (FieldInfo f in c.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))

@@ -198,11 +198,16 @@ namespace Host
 			return said.ToString();
 		}
 
+		/// <summary>The scene's component of the named type, or null.</summary>
+		static Component Held(string typeName)
+		{
+			return Engine.SceneObjects().SelectMany(g => g.GetComponents(typeName)).FirstOrDefault();
+		}
+
 		/// <summary>The scene's component of the named type.</summary>
 		static Component Component(string typeName)
 		{
-			Component found = Engine.SceneObjects().SelectMany(g => g.GetComponentsInChildren<Component>(true).Where(c => c.gameObject == g))
-				.FirstOrDefault(c => c.GetType().Name == typeName);
+			Component found = Held(typeName);
 			if (found == null)
 				throw new ArgumentException("no " + typeName + " in the scene");
 			return found;
@@ -226,8 +231,7 @@ namespace Host
 		static object Resolve(string path)
 		{
 			string[] parts = path.Split('.');
-			bool isType = Engine.SceneObjects().Any(g => g.GetComponentsInChildren<Component>(true).Any(c => c.GetType().Name == parts[0]));
-			object at = isType ? Component(parts[0]) : Named(parts[0]);
+			object at = (object)Held(parts[0]) ?? Named(parts[0]);
 			foreach (string part in parts.Skip(1))
 			{
 				string member = part.Split('[')[0];
