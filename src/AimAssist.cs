@@ -46,14 +46,14 @@ public class AimAssist : MonoBehaviour {
 
 	void AutoFlip(){
 
-		RaycastHit2D hit = Physics2D.Raycast(Camera.main.ScreenToWorldPoint(Input.mousePosition), Vector2.zero);
-		if(hit.point.x <= cube.transform.position.x && facingRight == true) 
+		Vector3 touchPoint = Camera.main.ScreenToWorldPoint(Input.mousePosition);
+		if(touchPoint.x <= cube.transform.position.x && facingRight == true) 
 		{
 			Debug.Log("flip");
 			Flip();
 			playerController.rotation = 169.5f;
 		}
-		if (hit.point.x >= cube.transform.position.x  && facingRight == false) 
+		if (touchPoint.x >= cube.transform.position.x  && facingRight == false) 
 		{
 			Debug.Log("flip");
 			Flip();

@@ -1,7 +1,6 @@
 // Stand-in for Unity's engine (2D physics): not Unity's code. A Rigidbody2D integrates its
 // velocity, forces and gravity into the position each frame; there is no collision detection:
-// contacts come from the host (Engine.Contact), and Physics2D.Raycast of zero direction answers its
-// own starting point; any other ray hits nothing.
+// contacts come from the host (Engine.Contact).
 using System;
 
 namespace UnityEngine
@@ -89,20 +88,5 @@ namespace UnityEngine
 
 		public GameObject gameObject { get; }
 		public Transform transform { get { return gameObject.transform; } }
-	}
-
-	public struct RaycastHit2D
-	{
-		public Vector2 point;
-	}
-
-	public static class Physics2D
-	{
-		public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction)
-		{
-			if (direction.x == 0 && direction.y == 0)
-				return new RaycastHit2D { point = origin };
-			return new RaycastHit2D();
-		}
 	}
 }
