@@ -620,9 +620,8 @@ public class AllSkills : MonoBehaviour {
 				GameObject[] fish = GameObject.FindGameObjectsWithTag("Fish");
 				foreach (GameObject g in fish){
 					FishState fs = g.transform.GetComponent<FishState>();
-					// A tagged object without FishState ends the pass early. Later fish and the
-					// flag stay untouched, so the pass repeats next frame.
-					if(fs == null){return;}
+					// A tagged object without FishState is skipped.
+					if(fs == null){continue;}
 					fs.StealthSkill(stealthMod);
 					
 					
@@ -643,7 +642,7 @@ public class AllSkills : MonoBehaviour {
 			GameObject[] fish = GameObject.FindGameObjectsWithTag("Fish");
 			foreach (GameObject g in fish){
 				FishState fs = g.transform.GetComponent<FishState>();
-				if(fs == null){return;}
+				if(fs == null){continue;}
 				fs.StealthSkillAfter();
 				
 				
@@ -666,7 +665,7 @@ public class AllSkills : MonoBehaviour {
 				GameObject[] fish = GameObject.FindGameObjectsWithTag("Fish");
 				foreach (GameObject g in fish){
 					FishState fs = g.transform.GetComponent<FishState>();
-					if(fs == null){return;}
+					if(fs == null){continue;}
 				    fs.StealthSkill2(type *(1 + (num *.01f)));
 					
 					
@@ -682,7 +681,7 @@ public class AllSkills : MonoBehaviour {
 			GameObject[] fish = GameObject.FindGameObjectsWithTag("Fish");
 			foreach (GameObject g in fish){
 				FishState fs = g.transform.GetComponent<FishState>();
-				if(fs == null){return;}
+				if(fs == null){continue;}
 				fs.StealthSkillAfter2();
 				
 				

@@ -210,6 +210,7 @@ public class Stats : UnityEngine.MonoBehaviour
 		foreach(GameObject fish in fishGO)//scrolls all fish
 		{
 			FishState fishState=fish.transform.GetComponent<FishState>();//gets the state of each fish 
+			if(fishState == null){continue;}
 			fishState.StealthCal(stealthCount);//sends to fishstate to recalibrate
 		}//foreach
 	}//CalcStealth

@@ -170,14 +170,17 @@ public class ProgressTests : Progress
 		Assert.Equal((true, -7.14f), (air.hasDWB, air.DWBadd));
 		Assert.Equal((true, 0.3f), (boi.hasKiller, boi.boiMulti));
 
-		// Stealth: still for 9 s, the fish's sense circles shrink by 7 %; a touch gives them back.
+		// Stealth: still for 9 s, the fish's sense circles shrink by 7 %; a touch gives them back,
+		// though an object tagged Fish has no FishState.
 		FishState fish = Find("redMoki(Clone)").GetComponent<FishState>();
+		new GameObject("tagged") { tag = "Fish" };
 		float circle = fish.Circle.radius;
 		Do("touch 0 0", "release", "run 280");
 		Assert.True(skills.stealthy.enabled);
 		Assert.Equal(circle * 0.93f, fish.Circle.radius, 3);
 		Do("touch 0 0", "release");
 		Assert.Equal(circle, fish.Circle.radius, 3);
+		Do("press Stats.BStealth");
 	}
 
 	[Fact]
