@@ -37,6 +37,7 @@ public class Comps : MonoBehaviour {
 	/// </summary>
 	public string altName = "Stan";
 	public string tempName;
+	private float tempWeight;
 	
 	public GameObject[] pages; 
 	
@@ -1002,16 +1003,18 @@ public class Comps : MonoBehaviour {
 	public void Competition (string name, float weight){
 		tempName = name;
 		if (boarCompOn && tempName == "Boar Fish"){
-			// Slots are checked in order. A new best replaces slot 1 outright, and a weight only
-			// fills a lower slot if it lies strictly between the values around it. Example: slots
-			// 5 and 3 with a catch of 4 give 5 and 4, for a total of 9.
+			// Slots are checked in order, and a weight that beats a slot takes it and hands the
+			// weight it replaces on to the slots below. Example: slots 5 and 3 with a catch of 6
+			// give 6 and 5, for a total of 11.
 			if (weight > boarWeight1){
+				tempWeight = boarWeight1;
 				boarWeight1 = weight;
+				weight = tempWeight;
 			}
-			// A weight equal to a slot's value fills neither slot, because both comparisons are
-			// strict.
-			if (weight > boarWeight2 && weight < boarWeight1){
+			if (weight > boarWeight2){
+				tempWeight = boarWeight2;
 				boarWeight2 = weight;
+				weight = tempWeight;
 			}
 			foreach (BoarComp bc in boarComp){
 				if (bc.name == playerName){
@@ -1024,19 +1027,29 @@ public class Comps : MonoBehaviour {
 		
 		if (trevCompOn && tempName == "Trevally"){
 			if (weight > trevWeight1){
+				tempWeight = trevWeight1;
 				trevWeight1 = weight;
+				weight = tempWeight;
 			}
-			if (weight > trevWeight2 && weight < trevWeight1){
+			if (weight > trevWeight2){
+				tempWeight = trevWeight2;
 				trevWeight2 = weight;
+				weight = tempWeight;
 			}
-			if (weight > trevWeight3 && weight < trevWeight2){
+			if (weight > trevWeight3){
+				tempWeight = trevWeight3;
 				trevWeight3 = weight;
+				weight = tempWeight;
 			}
-			if (weight > trevWeight4 && weight < trevWeight3){
+			if (weight > trevWeight4){
+				tempWeight = trevWeight4;
 				trevWeight4 = weight;
+				weight = tempWeight;
 			}
-			if (weight > trevWeight5 && weight < trevWeight4){
+			if (weight > trevWeight5){
+				tempWeight = trevWeight5;
 				trevWeight5 = weight;
+				weight = tempWeight;
 			}
 			foreach (TrevComp tc in trevComp){
 				if (tc.name == playerName){
@@ -1049,19 +1062,29 @@ public class Comps : MonoBehaviour {
 		
 		if (taraCompOn && tempName == "Tarakihi"){
 			if (weight > taraWeight1){
+				tempWeight = taraWeight1;
 				taraWeight1 = weight;
+				weight = tempWeight;
 			}
-			if (weight > taraWeight2 && weight < taraWeight1){
+			if (weight > taraWeight2){
+				tempWeight = taraWeight2;
 				taraWeight2 = weight;
+				weight = tempWeight;
 			}
-			if (weight > taraWeight3 && weight < taraWeight2){
+			if (weight > taraWeight3){
+				tempWeight = taraWeight3;
 				taraWeight3 = weight;
+				weight = tempWeight;
 			}
-			if (weight > taraWeight4 && weight < taraWeight3){
+			if (weight > taraWeight4){
+				tempWeight = taraWeight4;
 				taraWeight4 = weight;
+				weight = tempWeight;
 			}
-			if (weight > taraWeight5 && weight < taraWeight4){
+			if (weight > taraWeight5){
+				tempWeight = taraWeight5;
 				taraWeight5 = weight;
+				weight = tempWeight;
 			}
 			foreach (TaraComp tarac in taraComp){
 				if (tarac.name == playerName){
@@ -1092,13 +1115,19 @@ public class Comps : MonoBehaviour {
 		
 		if (butterCompOn && tempName == "Butter Fish"){
 		if (weight > butterWeight1){
+				tempWeight = butterWeight1;
 				butterWeight1 = weight;
+				weight = tempWeight;
 			}
-			if (weight > butterWeight2 && weight < butterWeight1){
+			if (weight > butterWeight2){
+				tempWeight = butterWeight2;
 				butterWeight2 = weight;
+				weight = tempWeight;
 			}
-			if (weight > butterWeight3 && weight < butterWeight2){
+			if (weight > butterWeight3){
+				tempWeight = butterWeight3;
 				butterWeight3 = weight;
+				weight = tempWeight;
 			}
 			foreach (ButterComp buc in butterComp){
 				if (buc.name == playerName){
@@ -1111,13 +1140,19 @@ public class Comps : MonoBehaviour {
 		
 		if (kahawaiCompOn && tempName == "Kahawai"){
 		if (weight > kahawaiWeight1){
+				tempWeight = kahawaiWeight1;
 				kahawaiWeight1 = weight;
+				weight = tempWeight;
 			}
-			if (weight > kahawaiWeight2 && weight < kahawaiWeight1){
+			if (weight > kahawaiWeight2){
+				tempWeight = kahawaiWeight2;
 				kahawaiWeight2 = weight;
+				weight = tempWeight;
 			}
-			if (weight > kahawaiWeight3 && weight < kahawaiWeight2){
+			if (weight > kahawaiWeight3){
+				tempWeight = kahawaiWeight3;
 				kahawaiWeight3 = weight;
+				weight = tempWeight;
 			}
 			foreach (KahawaiComp kc in kahawaiComp){
 				if (kc.name == playerName){
@@ -1129,13 +1164,19 @@ public class Comps : MonoBehaviour {
 		}
 		if (snapCompOn && tempName == "Snapper"){
 			if (weight > snapWeight1){
+				tempWeight = snapWeight1;
 				snapWeight1 = weight;
+				weight = tempWeight;
 			}
-			if (weight > snapWeight2 && weight < snapWeight1){
+			if (weight > snapWeight2){
+				tempWeight = snapWeight2;
 				snapWeight2 = weight;
+				weight = tempWeight;
 			}
-			if (weight > snapWeight3 && weight < snapWeight2){
+			if (weight > snapWeight3){
+				tempWeight = snapWeight3;
 				snapWeight3 = weight;
+				weight = tempWeight;
 			}
 			foreach (SnapComp sc in snapComp){
 				if (sc.name == playerName){
@@ -1148,13 +1189,19 @@ public class Comps : MonoBehaviour {
 		
 		if (kingCompOn && tempName == "King Fish"){
 			if (weight > kingWeight1){
+				tempWeight = kingWeight1;
 				kingWeight1 = weight;
+				weight = tempWeight;
 			}
-			if (weight > kingWeight2 && weight < kingWeight1){
+			if (weight > kingWeight2){
+				tempWeight = kingWeight2;
 				kingWeight2 = weight;
+				weight = tempWeight;
 			}
-			if (weight > kingWeight3 && weight < kingWeight2){
+			if (weight > kingWeight3){
+				tempWeight = kingWeight3;
 				kingWeight3 = weight;
+				weight = tempWeight;
 			}
 			foreach (KingComp kingc in kingComp){
 				if (kingc.name == playerName){
@@ -1165,25 +1212,31 @@ public class Comps : MonoBehaviour {
 			DisplayKingComp();
 		}
 	
-	// The deep competition keeps two Golden Snapper, two Pink Maumau and one boar fish. Unlike the
-	// other branches, it updates only the player's total, without moving the rivals or redrawing
-	// the board.
+	// The deep competition keeps two Golden Snapper, two Pink Maumau and one boar fish.
 	if (deepCompOn && tempName == "Boar Fish" || deepCompOn && tempName == "Golden Snapper" || deepCompOn && tempName == "Pink Maumau"){
 		if (tempName == "Golden Snapper"){
 			if (weight > deepRedWeight1){
+				tempWeight = deepRedWeight1;
 				deepRedWeight1 = weight;
+				weight = tempWeight;
 			
 			}
-			if (weight > deepRedWeight2 && weight < deepRedWeight1){
+			if (weight > deepRedWeight2){
+				tempWeight = deepRedWeight2;
 				deepRedWeight2 = weight;
+				weight = tempWeight;
 			}
 		}
 		if (tempName == "Pink Maumau"){
 			if (weight > deepPinkWeight1){
+				tempWeight = deepPinkWeight1;
 				deepPinkWeight1 = weight;
+				weight = tempWeight;
 			}
-			if (weight > deepPinkWeight2 && weight < deepPinkWeight1){
+			if (weight > deepPinkWeight2){
+				tempWeight = deepPinkWeight2;
 				deepPinkWeight2 = weight;
+				weight = tempWeight;
 			}
 		}
 		if (tempName == "Boar Fish" && weight > deepBoarWeight){
@@ -1194,6 +1247,8 @@ public class Comps : MonoBehaviour {
 		deepc.weight = deepBoarWeight + deepPinkWeight1 + deepPinkWeight2 + deepRedWeight1 + deepRedWeight2;
 		}
 		}
+		UpdateComp();
+		DisplayDeep();
 	}
 	
 	// Any of these species counts for the pelagic competition, and the two heaviest catches
@@ -1201,10 +1256,14 @@ public class Comps : MonoBehaviour {
 	if (pelagicCompOn && tempName == "Bluefin" || pelagicCompOn && tempName == "Blue Marlin" || pelagicCompOn && tempName == "Bigeye" || pelagicCompOn && tempName == "Striped Marlin" || pelagicCompOn && tempName == "Mahi" || pelagicCompOn && tempName == "YellowFin" || pelagicCompOn && tempName == "Wahoo" || pelagicCompOn && tempName == "Sail Fish")
 	{
 	if (weight > pWeight1){
+	tempWeight = pWeight1;
 	pWeight1 = weight;
+	weight = tempWeight;
 	}
-	if (weight > pWeight2 && weight < pWeight1){
+	if (weight > pWeight2){
+	tempWeight = pWeight2;
 	pWeight2 = weight;
+	weight = tempWeight;
 	}
 	foreach (PelagicComp pc in pelagicComp){
 	if (pc.name == playerName){

@@ -56,6 +56,22 @@ public class CompsTests : FishPlay
 	}
 
 	[Fact]
+	public void ABetterCatchMovesTheOldBestDownAndTheDeepBoardMovesOnEachCatch()
+	{
+		NewGame();
+		Comps comps = Get<Comps>();
+		Do("press Comps.StartButterComp");
+		foreach (float weight in new[] { 4.3f, 4.4f, 4.5f, 4.5f })
+			comps.Competition("Butter Fish", weight);
+		Assert.Equal(13.4f, comps.butterComp.Single(c => c.name == "Ana").weight, 3);
+
+		Do("press Comps.QuitComp", "press Comps.StartDeepComp");
+		comps.Competition("Golden Snapper", 3);
+		Assert.Contains(comps.dS, c => c.name != "Ana" && c.weight != 0);
+		Assert.Equal(comps.dS.Max(c => c.weight).ToString("F2") + "kg", comps.weights[0].text);
+	}
+
+	[Fact]
 	public void CatchesAndCoinsReportToPlayGamesWhichShowsThemOnceSignedIn()
 	{
 		PlayGamesPlatform.Instance.scores.Clear();
