@@ -60,9 +60,9 @@ public class Paua : MonoBehaviour
 	//when in trigger change the sprite and open the pick up
 	void OnTriggerEnter2D(Collider2D other)
 	{
-		// The orange == false guard stops a repeated enter from re-running. Reopening is allowed
-		// until eight clicks are counted.
-		if (other.gameObject.name == ("Player") && orange == false && clicked < 8
+		// The orange == false guard stops a repeated enter from re-running, and clicked < 1 keeps
+		// a paua that has been picked up from opening again.
+		if (other.gameObject.name == ("Player") && orange == false && clicked < 1
 		    && canPickUp == true) 
 		{
 			//the sprite for pick up
@@ -211,8 +211,8 @@ public class Paua : MonoBehaviour
 	//functions
 	public void Click()
 	{
-		// Every counted click adds regainAirShell and calls shellFishRun(1). Only the first one
-		// picks the paua up.
+		// A click adds regainAirShell, calls shellFishRun(1) and picks the paua up. Only one can
+		// count, because opening again needs clicked < 1.
 		canPickUp = allSkills.can;
 
 		//when the mouse is clicked 

@@ -33,6 +33,8 @@ public class ShellfishTests : FishPlay
 		Do("touch 6 -5", "run 100", "release", "contact trigger enter Player Paua", "tap 6 -5");
 		Paua paua = Find("Paua").GetComponent<Paua>();
 		Assert.Equal("ShellFish", paua.transform.parent.name);
+		Do("contact trigger enter Player Paua", "tap 6 -5", "tap 6 -5");
+		Assert.Equal(1, Get<AllSkills>().shellCount);
 
 		Do("touch 6 -6", "run 150");
 		Assert.Equal(20f, Get<CoinTotal>().coinTot);
