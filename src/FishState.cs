@@ -385,9 +385,9 @@ public class FishState : Fish
             this.gameObject.SetActive(false);
         }
 
-        // The && binds tighter than ||, so this reads as "not bait fish and touching Fish or
-        // Pred". Either contact sends the fish to a new cruise point.
-        if (!aBaitFish && other.gameObject.tag == "Fish" || !aBaitFish && other.gameObject.tag == "Pred")
+        // The && binds tighter than ||, so this reads as "not bait fish, not on the line, and
+        // touching Fish or Pred". Either contact sends the fish to a new cruise point.
+        if (!aBaitFish && !hit && other.gameObject.tag == "Fish" || !aBaitFish && !hit && other.gameObject.tag == "Pred")
         {
             SelectPointsCruise();
             state = FishState.State.Cruise;
@@ -1178,6 +1178,7 @@ public class FishState : Fish
     {
         capp = false;
         hit = false;
+        adrenaline = false;
         flash = 0;
         neg = false;
         senseBuff = equipStats.increaseFishSense;
@@ -1310,7 +1311,7 @@ public class FishState : Fish
         else if (size >= 850 && size <= 1250)
         {
             weight = Random.Range(weightAverageMin, weightAverageMax);
-            exp = 50 + weight * 1.0f;
+            exp = 50 + weight * 1.0f * (1f + expIncrease * 0.01f);
             totalCoin = weight * coinPerKg;
             ran2 = Random.Range(0, 10);
         }

@@ -63,6 +63,9 @@ public class FishTests : FishPlay
 		Do("seed 4");
 		FishState fish = Hook("snapper", 0, -12);
 		Assert.Equal(FishState.State.Die, fish.state);
+		Spawn("blueCod", 1, -12);
+		Do("contact collision enter blueCod(Clone) snapper(Clone)");
+		Assert.Equal(FishState.State.Die, fish.state);
 
 		string said = Do("touch 0 0", "run 600");
 
