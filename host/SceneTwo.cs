@@ -187,7 +187,6 @@ namespace Host
 			(null, "SeeThrough.alphaNum", 0.35f),
 			(null, "SpawnerNew.maxSpawnAmount", 2),
 			(null, "SpawnerNew.distanceSqr", 1000f),
-			(null, "SpawnerNew.rareOdds", 1000),
 			("Spear", "Rigidbody2D.mass", 0.001f),
 			("Spear", "Rigidbody2D.gravityScale", 0f),
 		};

@@ -140,8 +140,8 @@ namespace Host
 			("SpawnRan1", -50, -45, "ranSpawner"),
 			("SpawnRan2", 150, -45, "ranSpawner"),
 			("SpawnSemiDeep1", 0, -55, "semiDeep"),
-			("SpawnDeep1", 0, -92, "deepSpawner"),
-			("SpawnRangy1", 150, -100, "deepRangySpawn"),
+			("SpawnDeep1", 0, -92, "deepSpawner canSpawnYellow"),
+			("SpawnRangy1", 150, -100, "deepRangySpawn canSpawnBroadBill"),
 			("SpawnUber1", 0, -165, "uberDeepSpawn"),
 		};
 	}

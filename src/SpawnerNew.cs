@@ -741,7 +741,7 @@ public class SpawnerNew : MonoBehaviour
                 {
                     SpawnFish(MasterPooler.current.redSnapper, MasterPooler.current.redSnapperl, "deepSpawn");
                 }
-                else if (deepOdds >= 1051 + stats.luck && !canSpawnYellow)
+                else if (deepOdds >= 1051 + stats.luck && canSpawnYellow)
                 {
                     SpawnFish(MasterPooler.current.yellowFin, MasterPooler.current.yellowFinl, "deepSpawn");
                     deepOdds = Random.Range(0, 1051 + stats.luck + stats.luck);
@@ -783,7 +783,7 @@ public class SpawnerNew : MonoBehaviour
                 {
                     SpawnFish(MasterPooler.current.boarFish, MasterPooler.current.boarFishl, "ranSpawn");
                 }
-                else if (deepOdds >= 951 + stats.luck)
+                else if (deepOdds >= 951 + stats.luck && deepOdds <= 999 + stats.luck + stats.luck)
                 {
                     SpawnFish(MasterPooler.current.johnDori, MasterPooler.current.johnDoril, "ranSpawn");
                 }
@@ -844,7 +844,7 @@ public class SpawnerNew : MonoBehaviour
                 {
                     SpawnFish(MasterPooler.current.bluenose, MasterPooler.current.bluenosel, "uberSpawn");
                 }
-                else if (uberDeepOdds >= 951 + stats.luck)
+                else if (uberDeepOdds >= 951 + stats.luck && uberDeepOdds <= 999 + stats.luck + stats.luck)
                 {
                     SpawnFish(MasterPooler.current.lingfish, MasterPooler.current.lingfishl, "uberSpawn");
                     uberDeepOdds = Random.Range(0, 1000 + stats.luck + stats.luck);
@@ -903,7 +903,7 @@ public class SpawnerNew : MonoBehaviour
                 {
                     SpawnFish(MasterPooler.current.gemfish, MasterPooler.current.gemfishl, "rangySpawn");
                 }
-                else if (deepRangyOdds >= 1000 + stats.luck + stats.luck)
+                else if (deepRangyOdds >= 1000 + stats.luck + stats.luck && canSpawnBroadBill)
                 {
                     SpawnFish(MasterPooler.current.broadbill, MasterPooler.current.broadbilll, "rangySpawn");
                 }
@@ -924,8 +924,9 @@ public class SpawnerNew : MonoBehaviour
             deepRangyOdds = Random.Range(0, 1000);
             for (int i = 0; i < maxSpawnAmount; i++)
             {
-                // rareOdds is not assigned in this class, so its serialized value decides the
-                // outcome. At 969 or below, every iteration is skipped and no rare fish spawns.
+                // A fresh roll on each iteration, from 0 to 999. At 969 or below, the iteration is
+                // skipped and no rare fish spawns.
+                rareOdds = Random.Range(0, 1000);
                 if (rareOdds <= 969)
                 {
                     continue;

@@ -40,6 +40,31 @@ public class FishTests : FishPlay
 	}
 
 	[Fact]
+	public void DeepSpawnersPutOutTheirRarestFishWhereTheirFlagsAllow()
+	{
+		NewGame();
+		SpawnerNew spawner = Find("SpawnDeep1").GetComponent<SpawnerNew>();
+		spawner.transform.position = Find("Player").transform.position;
+		MasterPooler pool = MasterPooler.current;
+		pool.willGrow = false;
+		bool PutsOut(System.Action pass, params System.Collections.Generic.List<GameObject>[] species)
+		{
+			for (int i = 0; i < 3000 && !species.Any(l => l.Any(f => f.activeSelf)); i++)
+			{
+				Get<Stats>().currentSpawnAmount = 0;
+				pass();
+			}
+			return species.Any(l => l.Any(f => f.activeSelf));
+		}
+		spawner.canSpawnYellow = false;
+		Assert.False(PutsOut(() => { spawner.deepSpawner = true; spawner.DeepSpawn(); }, pool.yellowFinl));
+		spawner.canSpawnYellow = true;
+		Assert.True(PutsOut(() => { spawner.deepSpawner = true; spawner.DeepSpawn(); }, pool.yellowFinl));
+		Assert.True(PutsOut(() => { spawner.uberDeepSpawn = true; spawner.UberDeep(); }, pool.orangel));
+		Assert.True(PutsOut(() => { spawner.rareSpawner = true; spawner.RareSpawn(); }, pool.saill, pool.commonl, pool.orcal, pool.bottlel, pool.hectorl));
+	}
+
+	[Fact]
 	public void TwoFingersOneLiftingFireASpearThatSpooksThenHooksAFish()
 	{
 		NewGame();
