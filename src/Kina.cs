@@ -58,7 +58,10 @@ public class Kina : MonoBehaviour
 	//getting way so nolonger can be clicked
 	void OnTriggerExit2D(Collider2D other)
 	{
-		action.enabled = false;
+		if (other.gameObject.name == "Player")
+		{
+			action.enabled = false;
+		}
 		
 		//if the kina has only clicked once then change sprite back to the orgianl
 		if (other.gameObject.name == "Player" && orange == true && clicked < 4)

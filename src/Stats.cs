@@ -821,7 +821,7 @@ public class Stats : UnityEngine.MonoBehaviour
 		PlayerPrefs.SetFloat("stealthC",15f);
 		PlayerPrefs.SetFloat("aimC",10f);
 		//reset alocatedStats
-		PlayerPrefs.SetInt("alocatedStats",0);
+		PlayerPrefs.SetInt("alocatedStats",5);
 		PlayerPrefs.SetInt("alocatableStats",0);
 
 	}
@@ -864,7 +864,7 @@ public class Stats : UnityEngine.MonoBehaviour
 				aimCounter = 10f;
 				stealthCounter = 15f;
 
-				alocatedStats = 0;
+				alocatedStats = 5;
 
 				Spiff ();
 				AddStats ();
