@@ -411,15 +411,15 @@ public class ShopBelt : MonoBehaviour
 			}
 		}
 		
-		// The resale price is the cost scaled by reduceCoin. For example, a cost of 100 with
-		// reduceCoin 0.5 shows "Sell for $50.00".
-		re.text = "Sell for $" + (gunCost[num]*reduceCoin).ToString ("F2");
+		// The resale price of a belt owned is the cost scaled by reduceCoin. For example, a cost of
+		// 100 with reduceCoin 0.5 shows "Sell for $50.00".
+		if (num > 0 && countGuns[num] > 0) re.text = "Sell for $" + (gunCost[num]*reduceCoin).ToString ("F2");
 		
 	}
 
 	/// <summary>
-	/// Sells the selected belt. It refunds cost * reduceCoin, strips the stats of whichever belt is
-	/// equipped, then falls back to the stock belt. Nothing happens for a belt that isn't owned.
+	/// Sells the selected belt. It refunds cost * reduceCoin and, if that belt is equipped, strips
+	/// its stats and falls back to the stock belt. Nothing happens for a belt that isn't owned.
 	/// </summary>
 	public void reRoll()
 	{
@@ -432,9 +432,10 @@ public class ShopBelt : MonoBehaviour
 			pur.text = "Purchase for $" + gunCost[num].ToString ("F2");
 			
 			re.text = "Don't own";
+			// Selling a belt that is not worn leaves the worn one on.
+			if (!suitEquiped[num]) { return; }
 			
-			// Every equipped flag is checked, not only the one for the sold belt, so the stats of
-			// whatever is currently on come off.
+			// The sold belt is the one worn here, so its stats come off.
 			if(suitEquiped[0])
 			{
 				suitEquiped[0] = true;

@@ -314,15 +314,15 @@ public void suitPurchase(){
 	
 	}// suit select
 
-re.text = "Sell for $" + (gunCost[num] * reduceCoin).ToString("F2");
+if (num > 0 && countGuns[num] > 0) re.text = "Sell for $" + (gunCost[num] * reduceCoin).ToString("F2");
 } // suitPurchase
 
 /// <summary>
-/// Sells the selected paid pair, refunds the scaled price, strips its bonuses, and falls back to
-/// the stock pair.
+/// Sells the selected paid pair and refunds the scaled price; if it is worn, strips its bonuses
+/// and falls back to the stock pair.
 /// </summary>
 public void reRoll(){
-if(countGuns[num] > 0)  
+if(num > 0 && countGuns[num] > 0)  
     	{
     		// The refund uses the same formula as the sell label, so the label and the payout
     		// match.
@@ -331,6 +331,8 @@ if(countGuns[num] > 0)
     		countGuns[num] = 0;
     		pur.text = "Purchase for $" + gunCost[num].ToString("F2");
 			re.text = "Don't own this suit";
+			// Selling a pair that is not worn leaves the worn one on.
+			if (!suitEquiped[num]) { return; }
 
 			if(suitEquiped[1])
 	    			{

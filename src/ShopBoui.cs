@@ -544,19 +544,20 @@ flavour.text = "Every diver needs a good buoy";
  }
 
 
-// Runs after every branch, so the sell price shown always follows the tier selected by num.
-re.text = "Sell for $" + (gunCost[num] * reduceCoin).ToString("F2");
+// Runs after every branch, so the sell price shown follows the tier selected by num, when it is
+// owned and not tier 0.
+if (num > 0 && countGuns[num] > 0) re.text = "Sell for $" + (gunCost[num] * reduceCoin).ToString("F2");
  
   
  }
 
  /// <summary>
- /// Sells the selected tier for a part of its cost and falls back to tier 0. With a cost of 100 and
- /// reduceCoin of 0.5, the refund is 50.
+ /// Sells the selected tier, other than tier 0, for a part of its cost and, if it is worn, falls
+ /// back to tier 0. With a cost of 100 and reduceCoin of 0.5, the refund is 50.
  /// </summary>
  public void reRoll()
  {
-if(countGuns[num] >= 1)
+if(num > 0 && countGuns[num] >= 1)
   {
    
    cointTotal.ChangeTotal(gunCost[num] * reduceCoin);
@@ -565,6 +566,8 @@ if(countGuns[num] >= 1)
       countGuns[num] = 0;
       pur.text = "Purchase for $" + gunCost[num].ToString("F2");
       re.text = "Don't own";
+      // Selling a buoy that is not worn leaves the worn one on.
+      if (!suitEquiped[num]) { return; }
 
  // This removes the equipped tier's stats directly, without going through LastPaidRemove.
  if(suitEquiped[1] == true)

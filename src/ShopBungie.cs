@@ -404,17 +404,17 @@ public class ShopBungie : MonoBehaviour
 				this.flavour.text = "Necessity for big game!";
 			}
 		}
-		// The sell price is the cost scaled by reduceCoin. For example, a cost of 200 with
-		// reduceCoin 0.5 shows "Sell for $100.00".
-		this.re.text = "Sell for $" + (this.gunCost[this.num] * this.reduceCoin).ToString("F2");
+		// The sell price of a bungie owned, other than the stock one, is the cost scaled by
+		// reduceCoin. For example, a cost of 200 with reduceCoin 0.5 shows "Sell for $100.00".
+		if (this.num > 0 && this.countGuns[this.num] > 0) this.re.text = "Sell for $" + (this.gunCost[this.num] * this.reduceCoin).ToString("F2");
     }
     /// <summary>
-    /// Sells the selected bungie. It refunds gunCost times reduceCoin, takes back its stats if
-    /// equipped, then falls back to the stock bungie.
+    /// Sells the selected bungie, other than the stock one. It refunds gunCost times reduceCoin
+    /// and, if it is equipped, takes back its stats and falls back to the stock bungie.
     /// </summary>
     public void reRoll()
     {
-        bool flag = this.countGuns[this.num] > 0;
+        bool flag = this.num > 0 && this.countGuns[this.num] > 0;
         if (flag)
         {
             // The refund happens before the ownership reset. Once countGuns is zero this method
@@ -423,6 +423,8 @@ public class ShopBungie : MonoBehaviour
             this.countGuns[this.num] = 0;
             this.pur.text = "Purchase for $" + this.gunCost[this.num].ToString("F2");
             this.re.text = "Don't own";
+            // Selling a bungie that is not worn leaves the worn one on.
+            if (!this.suitEquiped[this.num]) { return; }
             bool flag3 = this.suitEquiped[1];
             if (flag3)
             {

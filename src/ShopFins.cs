@@ -414,26 +414,31 @@ public class ShopFins : MonoBehaviour
                 flavour.text = "Moving quick and easy in water can save energy";
             }
         }
-        // Runs for every slot. Example: a cost of 200 with reduceCoin 0.5 shows "Sell for
-        // $100.00".
-        re.text = "Sell for $" + (gunCost[num] * reduceCoin).ToString("F2");
+        // Runs for every slot owned but 0. Example: a cost of 200 with reduceCoin 0.5 shows "Sell
+        // for $100.00".
+        if (num > 0 && countGuns[num] > 0) re.text = "Sell for $" + (gunCost[num] * reduceCoin).ToString("F2");
     }
 
     /// <summary>
-    /// Sells the selected slot at gunCost * reduceCoin, removes its bonuses if equipped, then falls
-    /// back to equipping slot 0.
+    /// Sells the selected slot, other than slot 0, at gunCost * reduceCoin; if it is equipped,
+    /// removes its bonuses and look, then falls back to equipping slot 0.
     /// </summary>
     public void reRoll()
     {
-        if (countGuns[num] > 0)
+        if (num > 0 && countGuns[num] > 0)
         {
             sell.Play();
             cointTotal.ChangeTotal(gunCost[num] * reduceCoin);
-            maskChange[ran].SetActive(value: false);
-            maskChange[ran + 10].SetActive(value: false);
+            if (suitEquiped[num])
+            {
+                maskChange[ran].SetActive(value: false);
+                maskChange[ran + 10].SetActive(value: false);
+            }
             countGuns[num] = 0;
             pur.text = "Purchase for $" + gunCost[num].ToString("F2");
             re.text = "Don't own this suit";
+            // Selling a pair that is not worn leaves the worn one on.
+            if (!suitEquiped[num]) { return; }
             // The bonuses are removed here directly. That is why lastPaid is cleared below, so the
             // suitPurchase call does not subtract them a second time.
             if (suitEquiped[1])

@@ -269,18 +269,18 @@ public class ShopGlove : MonoBehaviour
             }
         }
 
-        // Shows the refund as cost times reduceCoin. A cost of 100 with reduceCoin 0.5 reads "Sell
-        // for $50.00".
-        re.text = "Sell for $" + (gunCost[num] * reduceCoin).ToString("F2");
+        // Shows the refund of a glove owned, other than the default, as cost times reduceCoin. A
+        // cost of 100 with reduceCoin 0.5 reads "Sell for $50.00".
+        if (num > 0 && countGuns[num] > 0) re.text = "Sell for $" + (gunCost[num] * reduceCoin).ToString("F2");
     }
 
     /// <summary>
-    /// Sells the glove at num for the partial refund, takes its bonuses off if it is worn, and then
-    /// falls back to the default glove.
+    /// Sells the glove at num for the partial refund and, if it is worn, takes its bonuses off and
+    /// falls back to the default glove. The default glove can't be sold.
     /// </summary>
     public void reRoll()
     {
-        if (countGuns[num] > 0)
+        if (num > 0 && countGuns[num] > 0)
         {
             // Refund: a cost of 80 with reduceCoin 0.25 returns 20 coins.
             cointTotal.ChangeTotal(gunCost[num] * reduceCoin);
@@ -290,6 +290,8 @@ public class ShopGlove : MonoBehaviour
             countGuns[num] = 0;
             pur.text = "Purchase for $" + gunCost[num].ToString("F2");
             re.text = "Don't own";
+            // Selling a glove that is not worn leaves the worn one on.
+            if (!suitEquiped[num]) { return; }
 
             if (suitEquiped[1])
             {

@@ -389,8 +389,7 @@ public class ShopGuns : MonoBehaviour {
 					// decimals.
 					statsSave[1] = "* " + marone[3].ToString("N0") + "% Accuracy Rating\n* Shot Length of " + marone[4].ToString("N2") + " seconds\n* " + marone[5].ToString("N2") + " Rubber Tension";
 					
-					// damageSave is not written by SaveGuns. Every equip branch rebuilds it from
-					// the stored damage slots, so it is valid again after loading.
+					// damageSave is kept by SaveGuns beside statsSave.
 					damageSave[1] = marone[6].ToString("N0") + "-" + marone[7].ToString("N0") + " Damage";
 					
 					stats.text = statsSave[1];
@@ -1553,9 +1552,8 @@ public class ShopGuns : MonoBehaviour {
 			}	
 		} //End of suitSelct 9
 		
-		// Written for every index, including 0. The sell path refuses index 0 because its count
-		// stays zero.
-		re.text = "Sell for $" + (gunCost[num]*reduceCoin).ToString("F2");
+		// Written for a gun owned, other than the stock gun at 0, which can't be sold.
+		if (num > 0 && countGuns[num] > 0) re.text = "Sell for $" + (gunCost[num]*reduceCoin).ToString("F2");
 		
 		// Runs on every call, even when a purchase was refused, so the player always uses the fire
 		// speed of what equipStats currently holds.
@@ -1584,6 +1582,8 @@ public class ShopGuns : MonoBehaviour {
 			
 			pur.text = "Purchase for $" + gunCost[num].ToString("F2");
 			re.text = "Don't own this suit";
+			// Selling a gun that is not worn leaves the worn one on.
+			if (!suitEquiped[num]) { return; }
 			
 			// Whichever gun was equipped gets stock-like values and loses its equipped flag. These
 			// values differ from the stock gun's own 0.20 shot length and 0.40 tension, but
@@ -1783,8 +1783,6 @@ public class ShopGuns : MonoBehaviour {
 			flavour.text = "This is an entry level gun, but does the job";
 			re.text = "Sell for $" + (gunCost[num]*reduceCoin).ToString("F2");
 			// Shows the text stored at purchase time. After loading, it comes from PlayerPrefs.
-			// The damage text is whatever the last equip of this gun produced, because damageSave
-			// is not saved.
 			stats.text = statsSave[1];
 			damage.text = damageSave[1];
 			pur.text = "Equip speargun";
@@ -2192,6 +2190,7 @@ public class ShopGuns : MonoBehaviour {
 		for(int i = 0 ; i < 10 ; i++)
 		{
 			PlayerPrefs.SetString("statsSaveGuns" + i, statsSave[i]);
+			PlayerPrefs.SetString("damageSaveGuns" + i, damageSave[i]);
 		}
 		
 		//===========================
@@ -2280,6 +2279,7 @@ public class ShopGuns : MonoBehaviour {
 		for(int i = 0 ; i < 10 ; i++)
 		{
 			statsSave[i] = PlayerPrefs.GetString("statsSaveGuns" + i);
+			damageSave[i] = PlayerPrefs.GetString("damageSaveGuns" + i);
 		}
 		
 		//=============== 

@@ -1502,14 +1502,14 @@ public class ShopMasks : MonoBehaviour {
 			
 			
 		}
-		// Sell price shown is gunCost[num] * reduceCoin in two decimals; for example a cost of 200
-		// with reduceCoin 0.5 shows "Sell for $100.00".
-		re.text = "Sell for $"+(gunCost[num] * reduceCoin).ToString("F2");
+		// Sell price shown for a mask owned is gunCost[num] * reduceCoin in two decimals; for
+		// example a cost of 200 with reduceCoin 0.5 shows "Sell for $100.00".
+		if (num > 0 && countGuns[num] > 0) re.text = "Sell for $"+(gunCost[num] * reduceCoin).ToString("F2");
 	}
 	/// <summary>
 	/// Sells the selected mask for gunCost[num] * reduceCoin and forgets its ownership. The stored
 	/// rolls stay but are overwritten on the next purchase. If this mask was equipped its bonuses
-	/// are taken back here. Afterwards the simple mask is equipped.
+	/// are taken back here and the simple mask is equipped.
 	/// </summary>
 	public void reRoll(){
 		// Does nothing for an unowned mask, which includes the simple mask at 0, since
@@ -1523,6 +1523,8 @@ public class ShopMasks : MonoBehaviour {
 			
 			pur.text = "Purchase for $" + gunCost[num].ToString("F2");
 			re.text = "Don't own this suit";
+			// Selling a mask that is not worn leaves the worn one on.
+			if (!suitEquiped[num]) { return; }
 			
 			
 			if(suitEquiped[1] == true){

@@ -1024,13 +1024,13 @@ public class ShopWetSuits : MonoBehaviour
                 equipStats.randomStat(random[9], rock[3]);
             }
         }
-        // This runs for every selection, including slot 0 and failed purchases. Example: a price
-        // of 200 with reduceCoin 0.5 shows "Sell for $100.00".
-        re.text = "Sell for $" + (gunCost[num] * reduceCoin).ToString("F2");
+        // This runs for a suit owned, other than slot 0. Example: a price of 200 with reduceCoin
+        // 0.5 shows "Sell for $100.00".
+        if (num > 0 && countGuns[num] > 0) re.text = "Sell for $" + (gunCost[num] * reduceCoin).ToString("F2");
     }
     /// <summary>
     /// Sells the selected suit when owned. It refunds the price times reduceCoin, hides its body
-    /// parts, removes the equipped suit's bonuses and then re-equips the default suit.
+    /// parts and, if it is the equipped suit, removes its bonuses and re-equips the default suit.
     /// </summary>
     public void reRoll()
     {
@@ -1053,6 +1053,8 @@ public class ShopWetSuits : MonoBehaviour
 
             pur.text = "Purchase for $" + gunCost[num].ToString("F2");
             re.text = "Don't own this suit";
+            // Selling a suit that is not worn leaves the worn one on.
+            if (!suitEquiped[num]) { return; }
             // The default suit has no bonuses to remove.
             if (suitEquiped[0])
             {

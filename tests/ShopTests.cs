@@ -219,6 +219,12 @@ public class ShopTests : Play
 			Assert.Equal(new[] { 0 }, Equipped(s.shop));
 			Assert.Equal(gear, Gear());
 			Assert.Equal(look, Look(s.shop));
+
+			// The stock item, now chosen, can't be sold.
+			string owned = Owned(s.shop);
+			Press(s.shop, "reRoll", "suitSelect1", "suitPurchase");
+			Assert.Equal((owned, coins + s.oneCost * 0.5f), (Owned(s.shop), Get<CoinTotal>().coinTot));
+			Assert.Equal(new[] { 0 }, Equipped(s.shop));
 		}
 	}
 
@@ -284,7 +290,7 @@ public class ShopTests : Play
 	}
 
 	[Fact]
-	public void SellingAnItemNotWornRefundsItsOwnPrice()
+	public void SellingAnItemNotWornRefundsItsOwnPriceAndLeavesTheWornOneOn()
 	{
 		Shopping("buy_5000", "buy_5000");
 		foreach (var s in Shops)
@@ -292,12 +298,15 @@ public class ShopTests : Play
 			Open(s.open);
 			Press(s.shop, s.one, "suitPurchase", s.two, "suitPurchase", s.one);
 			float coins = Get<CoinTotal>().coinTot;
+			(string gear, string look) = (Gear(), Look(s.shop));
 
 			Press(s.shop, "reRoll");
 
 			Assert.Equal(coins + s.oneCost * 0.5f, Get<CoinTotal>().coinTot);
 			Assert.Equal(0, Field<int[]>(s.shop, "countGuns")[Slot(s.one)]);
 			Assert.Equal(1, Field<int[]>(s.shop, "countGuns")[Slot(s.two)]);
+			Assert.Equal(new[] { Slot(s.two) }, Equipped(s.shop));
+			Assert.Equal((gear, look), (Gear(), Look(s.shop)));
 		}
 	}
 
