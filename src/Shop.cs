@@ -101,5 +101,6 @@ public class Shop : MonoBehaviour
         boats.SetActive(false);
         misc.SetActive(false);
         shop.SetActive(false);
+        iap.SetActive(false);
     }
 }
