@@ -37,7 +37,6 @@ public class Comps : MonoBehaviour {
 	/// </summary>
 	public string altName = "Stan";
 	public string tempName;
-	private float tempWeight;
 	
 	public GameObject[] pages; 
 	
@@ -996,6 +995,15 @@ public class Comps : MonoBehaviour {
 	}
 	
 	/// <summary>
+	/// The weight takes the slot, and the weight the slot held is handed back to try the slots below.
+	/// </summary>
+	void TakeSlot(ref float slot, ref float weight){
+		float kept = slot;
+		slot = weight;
+		weight = kept;
+	}
+
+	/// <summary>
 	/// Called for each fish caught. Only fish of the active competition's target species count.
 	/// Each count updates the best-catch slots, sets the player's total to their sum, moves the
 	/// rivals on one step, and redraws the board.
@@ -1007,14 +1015,10 @@ public class Comps : MonoBehaviour {
 			// weight it replaces on to the slots below. Example: slots 5 and 3 with a catch of 6
 			// give 6 and 5, for a total of 11.
 			if (weight > boarWeight1){
-				tempWeight = boarWeight1;
-				boarWeight1 = weight;
-				weight = tempWeight;
+				TakeSlot(ref boarWeight1, ref weight);
 			}
 			if (weight > boarWeight2){
-				tempWeight = boarWeight2;
-				boarWeight2 = weight;
-				weight = tempWeight;
+				TakeSlot(ref boarWeight2, ref weight);
 			}
 			foreach (BoarComp bc in boarComp){
 				if (bc.name == playerName){
@@ -1027,29 +1031,19 @@ public class Comps : MonoBehaviour {
 		
 		if (trevCompOn && tempName == "Trevally"){
 			if (weight > trevWeight1){
-				tempWeight = trevWeight1;
-				trevWeight1 = weight;
-				weight = tempWeight;
+				TakeSlot(ref trevWeight1, ref weight);
 			}
 			if (weight > trevWeight2){
-				tempWeight = trevWeight2;
-				trevWeight2 = weight;
-				weight = tempWeight;
+				TakeSlot(ref trevWeight2, ref weight);
 			}
 			if (weight > trevWeight3){
-				tempWeight = trevWeight3;
-				trevWeight3 = weight;
-				weight = tempWeight;
+				TakeSlot(ref trevWeight3, ref weight);
 			}
 			if (weight > trevWeight4){
-				tempWeight = trevWeight4;
-				trevWeight4 = weight;
-				weight = tempWeight;
+				TakeSlot(ref trevWeight4, ref weight);
 			}
 			if (weight > trevWeight5){
-				tempWeight = trevWeight5;
-				trevWeight5 = weight;
-				weight = tempWeight;
+				TakeSlot(ref trevWeight5, ref weight);
 			}
 			foreach (TrevComp tc in trevComp){
 				if (tc.name == playerName){
@@ -1062,29 +1056,19 @@ public class Comps : MonoBehaviour {
 		
 		if (taraCompOn && tempName == "Tarakihi"){
 			if (weight > taraWeight1){
-				tempWeight = taraWeight1;
-				taraWeight1 = weight;
-				weight = tempWeight;
+				TakeSlot(ref taraWeight1, ref weight);
 			}
 			if (weight > taraWeight2){
-				tempWeight = taraWeight2;
-				taraWeight2 = weight;
-				weight = tempWeight;
+				TakeSlot(ref taraWeight2, ref weight);
 			}
 			if (weight > taraWeight3){
-				tempWeight = taraWeight3;
-				taraWeight3 = weight;
-				weight = tempWeight;
+				TakeSlot(ref taraWeight3, ref weight);
 			}
 			if (weight > taraWeight4){
-				tempWeight = taraWeight4;
-				taraWeight4 = weight;
-				weight = tempWeight;
+				TakeSlot(ref taraWeight4, ref weight);
 			}
 			if (weight > taraWeight5){
-				tempWeight = taraWeight5;
-				taraWeight5 = weight;
-				weight = tempWeight;
+				TakeSlot(ref taraWeight5, ref weight);
 			}
 			foreach (TaraComp tarac in taraComp){
 				if (tarac.name == playerName){
@@ -1115,19 +1099,13 @@ public class Comps : MonoBehaviour {
 		
 		if (butterCompOn && tempName == "Butter Fish"){
 		if (weight > butterWeight1){
-				tempWeight = butterWeight1;
-				butterWeight1 = weight;
-				weight = tempWeight;
+				TakeSlot(ref butterWeight1, ref weight);
 			}
 			if (weight > butterWeight2){
-				tempWeight = butterWeight2;
-				butterWeight2 = weight;
-				weight = tempWeight;
+				TakeSlot(ref butterWeight2, ref weight);
 			}
 			if (weight > butterWeight3){
-				tempWeight = butterWeight3;
-				butterWeight3 = weight;
-				weight = tempWeight;
+				TakeSlot(ref butterWeight3, ref weight);
 			}
 			foreach (ButterComp buc in butterComp){
 				if (buc.name == playerName){
@@ -1140,19 +1118,13 @@ public class Comps : MonoBehaviour {
 		
 		if (kahawaiCompOn && tempName == "Kahawai"){
 		if (weight > kahawaiWeight1){
-				tempWeight = kahawaiWeight1;
-				kahawaiWeight1 = weight;
-				weight = tempWeight;
+				TakeSlot(ref kahawaiWeight1, ref weight);
 			}
 			if (weight > kahawaiWeight2){
-				tempWeight = kahawaiWeight2;
-				kahawaiWeight2 = weight;
-				weight = tempWeight;
+				TakeSlot(ref kahawaiWeight2, ref weight);
 			}
 			if (weight > kahawaiWeight3){
-				tempWeight = kahawaiWeight3;
-				kahawaiWeight3 = weight;
-				weight = tempWeight;
+				TakeSlot(ref kahawaiWeight3, ref weight);
 			}
 			foreach (KahawaiComp kc in kahawaiComp){
 				if (kc.name == playerName){
@@ -1164,19 +1136,13 @@ public class Comps : MonoBehaviour {
 		}
 		if (snapCompOn && tempName == "Snapper"){
 			if (weight > snapWeight1){
-				tempWeight = snapWeight1;
-				snapWeight1 = weight;
-				weight = tempWeight;
+				TakeSlot(ref snapWeight1, ref weight);
 			}
 			if (weight > snapWeight2){
-				tempWeight = snapWeight2;
-				snapWeight2 = weight;
-				weight = tempWeight;
+				TakeSlot(ref snapWeight2, ref weight);
 			}
 			if (weight > snapWeight3){
-				tempWeight = snapWeight3;
-				snapWeight3 = weight;
-				weight = tempWeight;
+				TakeSlot(ref snapWeight3, ref weight);
 			}
 			foreach (SnapComp sc in snapComp){
 				if (sc.name == playerName){
@@ -1189,19 +1155,13 @@ public class Comps : MonoBehaviour {
 		
 		if (kingCompOn && tempName == "King Fish"){
 			if (weight > kingWeight1){
-				tempWeight = kingWeight1;
-				kingWeight1 = weight;
-				weight = tempWeight;
+				TakeSlot(ref kingWeight1, ref weight);
 			}
 			if (weight > kingWeight2){
-				tempWeight = kingWeight2;
-				kingWeight2 = weight;
-				weight = tempWeight;
+				TakeSlot(ref kingWeight2, ref weight);
 			}
 			if (weight > kingWeight3){
-				tempWeight = kingWeight3;
-				kingWeight3 = weight;
-				weight = tempWeight;
+				TakeSlot(ref kingWeight3, ref weight);
 			}
 			foreach (KingComp kingc in kingComp){
 				if (kingc.name == playerName){
@@ -1216,27 +1176,19 @@ public class Comps : MonoBehaviour {
 	if (deepCompOn && tempName == "Boar Fish" || deepCompOn && tempName == "Golden Snapper" || deepCompOn && tempName == "Pink Maumau"){
 		if (tempName == "Golden Snapper"){
 			if (weight > deepRedWeight1){
-				tempWeight = deepRedWeight1;
-				deepRedWeight1 = weight;
-				weight = tempWeight;
+				TakeSlot(ref deepRedWeight1, ref weight);
 			
 			}
 			if (weight > deepRedWeight2){
-				tempWeight = deepRedWeight2;
-				deepRedWeight2 = weight;
-				weight = tempWeight;
+				TakeSlot(ref deepRedWeight2, ref weight);
 			}
 		}
 		if (tempName == "Pink Maumau"){
 			if (weight > deepPinkWeight1){
-				tempWeight = deepPinkWeight1;
-				deepPinkWeight1 = weight;
-				weight = tempWeight;
+				TakeSlot(ref deepPinkWeight1, ref weight);
 			}
 			if (weight > deepPinkWeight2){
-				tempWeight = deepPinkWeight2;
-				deepPinkWeight2 = weight;
-				weight = tempWeight;
+				TakeSlot(ref deepPinkWeight2, ref weight);
 			}
 		}
 		if (tempName == "Boar Fish" && weight > deepBoarWeight){
@@ -1256,14 +1208,10 @@ public class Comps : MonoBehaviour {
 	if (pelagicCompOn && tempName == "Bluefin" || pelagicCompOn && tempName == "Blue Marlin" || pelagicCompOn && tempName == "Bigeye" || pelagicCompOn && tempName == "Striped Marlin" || pelagicCompOn && tempName == "Mahi" || pelagicCompOn && tempName == "YellowFin" || pelagicCompOn && tempName == "Wahoo" || pelagicCompOn && tempName == "Sail Fish")
 	{
 	if (weight > pWeight1){
-	tempWeight = pWeight1;
-	pWeight1 = weight;
-	weight = tempWeight;
+	TakeSlot(ref pWeight1, ref weight);
 	}
 	if (weight > pWeight2){
-	tempWeight = pWeight2;
-	pWeight2 = weight;
-	weight = tempWeight;
+	TakeSlot(ref pWeight2, ref weight);
 	}
 	foreach (PelagicComp pc in pelagicComp){
 	if (pc.name == playerName){
