@@ -995,9 +995,13 @@ public class Comps : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// The weight takes the slot, and the weight the slot held is handed back to try the slots below.
+	/// A weight that beats the slot takes it, and the weight the slot held is handed back to try the
+	/// slots below.
 	/// </summary>
 	void TakeSlot(ref float slot, ref float weight){
+		if (weight <= slot){
+			return;
+		}
 		float kept = slot;
 		slot = weight;
 		weight = kept;
@@ -1014,12 +1018,8 @@ public class Comps : MonoBehaviour {
 			// Slots are checked in order, and a weight that beats a slot takes it and hands the
 			// weight it replaces on to the slots below. Example: slots 5 and 3 with a catch of 6
 			// give 6 and 5, for a total of 11.
-			if (weight > boarWeight1){
-				TakeSlot(ref boarWeight1, ref weight);
-			}
-			if (weight > boarWeight2){
-				TakeSlot(ref boarWeight2, ref weight);
-			}
+			TakeSlot(ref boarWeight1, ref weight);
+			TakeSlot(ref boarWeight2, ref weight);
 			foreach (BoarComp bc in boarComp){
 				if (bc.name == playerName){
 					bc.weight = boarWeight1 + boarWeight2;
@@ -1030,21 +1030,11 @@ public class Comps : MonoBehaviour {
 		}
 		
 		if (trevCompOn && tempName == "Trevally"){
-			if (weight > trevWeight1){
-				TakeSlot(ref trevWeight1, ref weight);
-			}
-			if (weight > trevWeight2){
-				TakeSlot(ref trevWeight2, ref weight);
-			}
-			if (weight > trevWeight3){
-				TakeSlot(ref trevWeight3, ref weight);
-			}
-			if (weight > trevWeight4){
-				TakeSlot(ref trevWeight4, ref weight);
-			}
-			if (weight > trevWeight5){
-				TakeSlot(ref trevWeight5, ref weight);
-			}
+			TakeSlot(ref trevWeight1, ref weight);
+			TakeSlot(ref trevWeight2, ref weight);
+			TakeSlot(ref trevWeight3, ref weight);
+			TakeSlot(ref trevWeight4, ref weight);
+			TakeSlot(ref trevWeight5, ref weight);
 			foreach (TrevComp tc in trevComp){
 				if (tc.name == playerName){
 					tc.weight = trevWeight1 + trevWeight2 + trevWeight3 + trevWeight4 + trevWeight5;
@@ -1055,21 +1045,11 @@ public class Comps : MonoBehaviour {
 		}
 		
 		if (taraCompOn && tempName == "Tarakihi"){
-			if (weight > taraWeight1){
-				TakeSlot(ref taraWeight1, ref weight);
-			}
-			if (weight > taraWeight2){
-				TakeSlot(ref taraWeight2, ref weight);
-			}
-			if (weight > taraWeight3){
-				TakeSlot(ref taraWeight3, ref weight);
-			}
-			if (weight > taraWeight4){
-				TakeSlot(ref taraWeight4, ref weight);
-			}
-			if (weight > taraWeight5){
-				TakeSlot(ref taraWeight5, ref weight);
-			}
+			TakeSlot(ref taraWeight1, ref weight);
+			TakeSlot(ref taraWeight2, ref weight);
+			TakeSlot(ref taraWeight3, ref weight);
+			TakeSlot(ref taraWeight4, ref weight);
+			TakeSlot(ref taraWeight5, ref weight);
 			foreach (TaraComp tarac in taraComp){
 				if (tarac.name == playerName){
 					tarac.weight = taraWeight1 + taraWeight2 + taraWeight3 + taraWeight4 + taraWeight5;
@@ -1098,15 +1078,9 @@ public class Comps : MonoBehaviour {
 		}
 		
 		if (butterCompOn && tempName == "Butter Fish"){
-		if (weight > butterWeight1){
-				TakeSlot(ref butterWeight1, ref weight);
-			}
-			if (weight > butterWeight2){
-				TakeSlot(ref butterWeight2, ref weight);
-			}
-			if (weight > butterWeight3){
-				TakeSlot(ref butterWeight3, ref weight);
-			}
+		TakeSlot(ref butterWeight1, ref weight);
+			TakeSlot(ref butterWeight2, ref weight);
+			TakeSlot(ref butterWeight3, ref weight);
 			foreach (ButterComp buc in butterComp){
 				if (buc.name == playerName){
 					buc.weight = butterWeight1 + butterWeight2 + butterWeight3;
@@ -1117,15 +1091,9 @@ public class Comps : MonoBehaviour {
 		}
 		
 		if (kahawaiCompOn && tempName == "Kahawai"){
-		if (weight > kahawaiWeight1){
-				TakeSlot(ref kahawaiWeight1, ref weight);
-			}
-			if (weight > kahawaiWeight2){
-				TakeSlot(ref kahawaiWeight2, ref weight);
-			}
-			if (weight > kahawaiWeight3){
-				TakeSlot(ref kahawaiWeight3, ref weight);
-			}
+		TakeSlot(ref kahawaiWeight1, ref weight);
+			TakeSlot(ref kahawaiWeight2, ref weight);
+			TakeSlot(ref kahawaiWeight3, ref weight);
 			foreach (KahawaiComp kc in kahawaiComp){
 				if (kc.name == playerName){
 					kc.weight = kahawaiWeight1 + kahawaiWeight2 + kahawaiWeight3;
@@ -1135,15 +1103,9 @@ public class Comps : MonoBehaviour {
 			DisplayKahawaiComp();
 		}
 		if (snapCompOn && tempName == "Snapper"){
-			if (weight > snapWeight1){
-				TakeSlot(ref snapWeight1, ref weight);
-			}
-			if (weight > snapWeight2){
-				TakeSlot(ref snapWeight2, ref weight);
-			}
-			if (weight > snapWeight3){
-				TakeSlot(ref snapWeight3, ref weight);
-			}
+			TakeSlot(ref snapWeight1, ref weight);
+			TakeSlot(ref snapWeight2, ref weight);
+			TakeSlot(ref snapWeight3, ref weight);
 			foreach (SnapComp sc in snapComp){
 				if (sc.name == playerName){
 					sc.weight = snapWeight1 + snapWeight2 + snapWeight3;
@@ -1154,15 +1116,9 @@ public class Comps : MonoBehaviour {
 		}
 		
 		if (kingCompOn && tempName == "King Fish"){
-			if (weight > kingWeight1){
-				TakeSlot(ref kingWeight1, ref weight);
-			}
-			if (weight > kingWeight2){
-				TakeSlot(ref kingWeight2, ref weight);
-			}
-			if (weight > kingWeight3){
-				TakeSlot(ref kingWeight3, ref weight);
-			}
+			TakeSlot(ref kingWeight1, ref weight);
+			TakeSlot(ref kingWeight2, ref weight);
+			TakeSlot(ref kingWeight3, ref weight);
 			foreach (KingComp kingc in kingComp){
 				if (kingc.name == playerName){
 					kingc.weight = kingWeight1 + kingWeight2 + kingWeight3;
@@ -1175,21 +1131,12 @@ public class Comps : MonoBehaviour {
 	// The deep competition keeps two Golden Snapper, two Pink Maumau and one boar fish.
 	if (deepCompOn && tempName == "Boar Fish" || deepCompOn && tempName == "Golden Snapper" || deepCompOn && tempName == "Pink Maumau"){
 		if (tempName == "Golden Snapper"){
-			if (weight > deepRedWeight1){
-				TakeSlot(ref deepRedWeight1, ref weight);
-			
-			}
-			if (weight > deepRedWeight2){
-				TakeSlot(ref deepRedWeight2, ref weight);
-			}
+			TakeSlot(ref deepRedWeight1, ref weight);
+			TakeSlot(ref deepRedWeight2, ref weight);
 		}
 		if (tempName == "Pink Maumau"){
-			if (weight > deepPinkWeight1){
-				TakeSlot(ref deepPinkWeight1, ref weight);
-			}
-			if (weight > deepPinkWeight2){
-				TakeSlot(ref deepPinkWeight2, ref weight);
-			}
+			TakeSlot(ref deepPinkWeight1, ref weight);
+			TakeSlot(ref deepPinkWeight2, ref weight);
 		}
 		if (tempName == "Boar Fish" && weight > deepBoarWeight){
 		deepBoarWeight = weight;
@@ -1207,12 +1154,8 @@ public class Comps : MonoBehaviour {
 	// overall are summed.
 	if (pelagicCompOn && tempName == "Bluefin" || pelagicCompOn && tempName == "Blue Marlin" || pelagicCompOn && tempName == "Bigeye" || pelagicCompOn && tempName == "Striped Marlin" || pelagicCompOn && tempName == "Mahi" || pelagicCompOn && tempName == "YellowFin" || pelagicCompOn && tempName == "Wahoo" || pelagicCompOn && tempName == "Sail Fish")
 	{
-	if (weight > pWeight1){
 	TakeSlot(ref pWeight1, ref weight);
-	}
-	if (weight > pWeight2){
 	TakeSlot(ref pWeight2, ref weight);
-	}
 	foreach (PelagicComp pc in pelagicComp){
 	if (pc.name == playerName){
 	pc.weight = pWeight1 + pWeight2;
