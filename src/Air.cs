@@ -88,7 +88,7 @@ public class Air : MonoBehaviour
 			ledgeTimmer +=  Time.deltaTime;
 			if(ledgeTimmer > ledgeAmount)
 			{
-				TakeDamage2();
+				TakeLedgeDamage();
 				ledgeTimmer = 0;
 			}
 		}
@@ -118,7 +118,7 @@ public class Air : MonoBehaviour
         health -= damageAmount;
 	}
 
-	void TakeDamage2() 
+	void TakeLedgeDamage() 
 	{
 		kick = 0;
 		health -= (damageAmount + ledgeAir);

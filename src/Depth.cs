@@ -9,7 +9,7 @@ public class Depth : MonoBehaviour {
 	public float playerDepth;
 	public float deepestDive;
 	public float co;
-	private int tl;
+	private int score;
 	public bool check;
 
 	public void Start(){
@@ -34,8 +34,8 @@ public class Depth : MonoBehaviour {
 			if(!but.reset){
 				// Scores are negative hundredths of a foot: -123.45 reports -12345.
 				co = deepestDive * 100;
-				tl = Mathf.FloorToInt(co);
-				Social.ReportScore(tl, "LEADERBOARD_ID_PLACEHOLDER", (bool success) => {
+				score = Mathf.FloorToInt(co);
+				Social.ReportScore(score, "LEADERBOARD_ID_PLACEHOLDER", (bool success) => {
 				});
 				check = false;}
 

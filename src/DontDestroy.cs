@@ -5,10 +5,10 @@ public class DontDestroy : MonoBehaviour
 
     private void Start()
     {
-        NewMethod();
+        KeepAcrossScenes();
     }
 
-    private void NewMethod()
+    private void KeepAcrossScenes()
     {
         // Only works on a root object; a child is not kept across scene loads.
         DontDestroyOnLoad(this.transform.gameObject);
