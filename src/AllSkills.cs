@@ -619,10 +619,10 @@ public class AllSkills : MonoBehaviour {
 
 				GameObject[] fish = GameObject.FindGameObjectsWithTag("Fish");
 				foreach (GameObject g in fish){
-					FishState fs = g.transform.GetComponent<FishState>();
+					FishState fishState = g.transform.GetComponent<FishState>();
 					// A tagged object without FishState is skipped.
-					if(fs == null){continue;}
-					fs.StealthSkill(stealthMod);
+					if(fishState == null){continue;}
+					fishState.StealthSkill(stealthMod);
 					
 					
 				}
@@ -641,9 +641,9 @@ public class AllSkills : MonoBehaviour {
 
 			GameObject[] fish = GameObject.FindGameObjectsWithTag("Fish");
 			foreach (GameObject g in fish){
-				FishState fs = g.transform.GetComponent<FishState>();
-				if(fs == null){continue;}
-				fs.StealthSkillAfter();
+				FishState fishState = g.transform.GetComponent<FishState>();
+				if(fishState == null){continue;}
+				fishState.StealthSkillAfter();
 				
 				
 			}
@@ -664,9 +664,9 @@ public class AllSkills : MonoBehaviour {
 		if(stealthZoneOffDone){
 				GameObject[] fish = GameObject.FindGameObjectsWithTag("Fish");
 				foreach (GameObject g in fish){
-					FishState fs = g.transform.GetComponent<FishState>();
-					if(fs == null){continue;}
-				    fs.StealthSkill2(type *(1 + (num *.01f)));
+					FishState fishState = g.transform.GetComponent<FishState>();
+					if(fishState == null){continue;}
+				    fishState.StealthSkill2(type *(1 + (num *.01f)));
 					
 					
 				}
@@ -680,9 +680,9 @@ public class AllSkills : MonoBehaviour {
 
 			GameObject[] fish = GameObject.FindGameObjectsWithTag("Fish");
 			foreach (GameObject g in fish){
-				FishState fs = g.transform.GetComponent<FishState>();
-				if(fs == null){continue;}
-				fs.StealthSkillAfter2();
+				FishState fishState = g.transform.GetComponent<FishState>();
+				if(fishState == null){continue;}
+				fishState.StealthSkillAfter2();
 				
 				
 			}
