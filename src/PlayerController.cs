@@ -95,7 +95,7 @@ public class PlayerController : MonoBehaviour {
 
 
 	private Rigidbody2D rig;
-	private Vector3 mouse;
+	private Vector3 fireDirection;
 	private DrawLine drawline;
 	public GameObject point;
 	public GameObject point2;
@@ -593,7 +593,7 @@ public class PlayerController : MonoBehaviour {
 
 
 
-			moveToTarget2 ();
+			moveToTargetFast ();
 
 			transform.position = Vector3.MoveTowards(transform.position, target, speed * Time.deltaTime);
 
@@ -646,13 +646,13 @@ public class PlayerController : MonoBehaviour {
 				// Zeroing reloadTimer here starts the 2.22 s reload countdown fresh for each shot.
 				reloadTimer = 0f;
 
-				Rigidbody2D newStone = Instantiate (spear, spearSpawn.transform.position, spearSpawn.transform.rotation) as Rigidbody2D;
+				Rigidbody2D newSpear = Instantiate (spear, spearSpawn.transform.position, spearSpawn.transform.rotation);
 
-				mouse = spearSpawn.TransformDirection (Vector3.right);
+				fireDirection = spearSpawn.TransformDirection (Vector3.right);
 
 
 				// The spear is pushed along spearSpawn's local right axis, scaled by fireSpeed.
-				newStone.AddForce (mouse * fireSpeed);
+				newSpear.AddForce (fireDirection * fireSpeed);
 				reloaded = false;
 			}
 			yield return 0; 
@@ -775,7 +775,7 @@ public class PlayerController : MonoBehaviour {
 			anim.SetBool ("Fast", true);
 			anim.SetBool ("idle", false);
 			anim.SetBool ("swim", false);
-			moveToTarget2 ();
+			moveToTargetFast ();
 
 			transform.position = Vector3.MoveTowards(transform.position, target, speed * Time.deltaTime);
 
@@ -844,7 +844,7 @@ public class PlayerController : MonoBehaviour {
 		}
 	}
 
-	void moveToTarget2(){
+	void moveToTargetFast(){
 		// The sprint ramps at 1.5 times the normal acceleration, up to the surface bonus cap plus
 		// 4.2.
 		if (speed >= -1 && speed <= maxSpeed * (1 + (swimSpeedIncrease + surfaceSwimSpeed) * 0.01f) + 4.2f) {
