@@ -871,13 +871,13 @@ public class EquipStats : MonoBehaviour {
 		allSkills.ledgeCalc();
 	}
 	/// <summary>
-	/// num is the air granted and num2 the depth step. Neither is stored here, so neither is saved.
+	/// airGain is the air granted and feetStep the depth step. Neither is stored here, so neither is saved.
 	/// The mask flag is copied from xFeetMask1 at call time, so set that flag before calling.
 	/// </summary>
-	public void gainAirEveryXFeet(float num, float num2){
-		playerCon.xFeet += num2;
-		playerCon.xFeetChange += num2;
-		playerCon.xAir += num;
+	public void gainAirEveryXFeet(float airGain, float feetStep){
+		playerCon.xFeet += feetStep;
+		playerCon.xFeetChange += feetStep;
+		playerCon.xAir += airGain;
 		if (xFeetMask1) {
 			playerCon.xFeetMask = true;
 		}
@@ -888,9 +888,9 @@ public class EquipStats : MonoBehaviour {
 	/// <summary>
 	/// Same pattern using yFeet and xFeetMask2. Only the step is applied; no amount is passed on.
 	/// </summary>
-	public void gainAimEveryXFeet(float num, float num2){
-		playerCon.yFeet += num2;
-		playerCon.yFeetChange += num2;
+	public void gainAimEveryXFeet(float num, float feetStep){
+		playerCon.yFeet += feetStep;
+		playerCon.yFeetChange += feetStep;
 		if (xFeetMask2) {
 			playerCon.yFeetMask = true;
 		}
