@@ -31,7 +31,7 @@ public class FishState : Fish
 
     public SpriteRenderer sprite;
     public Material[] m;
-    float fefl;
+    float killTimer;
     public int ran2;
     public bool adrenaline = false;
     Vector3 mouse_pos;
@@ -50,7 +50,7 @@ public class FishState : Fish
 
     public bool beenSpooked = false;
 
-    private bool neg;
+    private bool spawnCountDropped;
 
     public Buttons but;
     public AllSkills allSkills;
@@ -373,14 +373,14 @@ public class FishState : Fish
         if (other.gameObject.tag == "Rocks")
             tempTransform = transform.position + new Vector3(Random.Range(-5 - escapeMulti * (1 + weight * 0.2f), 5 + escapeMulti * (1 + weight * 0.2f)), Random.Range(5f, 8f), 0);
 
-        // Bait fish eaten by a predator. neg keeps the spawn count from being decremented more
-        // than once per activation.
+        // Bait fish eaten by a predator. spawnCountDropped keeps the spawn count from being
+        // decremented more than once per activation.
         if (aBaitFish && other.gameObject.tag == "Pred" && !hit)
         {
-            if (!neg)
+            if (!spawnCountDropped)
             {
                 stats.currentSpawnAmount--;
-                neg = true;
+                spawnCountDropped = true;
             }
             this.gameObject.SetActive(false);
         }
@@ -569,8 +569,8 @@ public class FishState : Fish
         }
     }
     /// <summary>
-    /// Every roaming state despawns the fish at 70 or more units from the diver. neg makes the
-    /// spawn count drop only once before deactivation.
+    /// Every roaming state despawns the fish at 70 or more units from the diver.
+    /// spawnCountDropped makes the spawn count drop only once before deactivation.
     /// </summary>
     IEnumerator IdleState()
     {
@@ -583,10 +583,10 @@ public class FishState : Fish
             }
             if (dist2 >= 70f)
             {
-                if (!neg)
+                if (!spawnCountDropped)
                 {
                     stats.currentSpawnAmount--;
-                    neg = true;
+                    spawnCountDropped = true;
                 }
 
                 this.gameObject.SetActive(false);
@@ -612,10 +612,10 @@ public class FishState : Fish
             }
             if (dist2 >= 70f)
             {
-                if (!neg)
+                if (!spawnCountDropped)
                 {
                     stats.currentSpawnAmount--;
-                    neg = true;
+                    spawnCountDropped = true;
                 }
 
                 // The fish-sense circle is shared by all fish, so it is hidden before this one
@@ -632,27 +632,27 @@ public class FishState : Fish
                 {
                     if (fishName == "Snapper")
                     {
-                        Cham();
+                        ShowSenseCircle();
                     }
                     else if (fishName == "Boar Fish")
                     {
-                        Cham();
+                        ShowSenseCircle();
                     }
                     else if (fishName == "King Fish")
                     {
-                        Cham();
+                        ShowSenseCircle();
                     }
                     else if (fishName == "Mahi")
                     {
-                        Cham();
+                        ShowSenseCircle();
                     }
                     else if (fishName == "Orange Roughy")
                     {
-                        Cham();
+                        ShowSenseCircle();
                     }
                     else if (fishName == "Hapuka" || weight >= 58.8f)
                     {
-                        Cham();
+                        ShowSenseCircle();
                     }
                 }
             }
@@ -682,10 +682,10 @@ public class FishState : Fish
             }
             if (dist2 >= 70f)
             {
-                if (!neg)
+                if (!spawnCountDropped)
                 {
                     stats.currentSpawnAmount--;
-                    neg = true;
+                    spawnCountDropped = true;
                 }
 
                 this.gameObject.SetActive(false);
@@ -715,10 +715,10 @@ public class FishState : Fish
             }
             if (dist2 >= 70f)
             {
-                if (!neg)
+                if (!spawnCountDropped)
                 {
                     stats.currentSpawnAmount--;
-                    neg = true;
+                    spawnCountDropped = true;
                 }
 
                 this.gameObject.SetActive(false);
@@ -789,27 +789,27 @@ public class FishState : Fish
                 {
                     if (fishName == "Snapper")
                     {
-                        Cham();
+                        ShowSenseCircle();
                     }
                     else if (fishName == "Boar Fish")
                     {
-                        Cham();
+                        ShowSenseCircle();
                     }
                     else if (fishName == "King Fish")
                     {
-                        Cham();
+                        ShowSenseCircle();
                     }
                     else if (fishName == "Mahi")
                     {
-                        Cham();
+                        ShowSenseCircle();
                     }
                     else if (fishName == "Orange Roughy")
                     {
-                        Cham();
+                        ShowSenseCircle();
                     }
                     else if (fishName == "Hapuka" || weight >= 58.8f)
                     {
-                        Cham();
+                        ShowSenseCircle();
                     }
                 }
             }
@@ -925,7 +925,7 @@ public class FishState : Fish
                 tempLost.Play();
                 caught = false;
                 played = true;
-                fefl = 0;
+                killTimer = 0;
                 spookTimer = 0;
                 interestedBool = true;
                 playerSeen = true;
@@ -937,9 +937,9 @@ public class FishState : Fish
                 addedToList = false;
                 capp = false;
                 hit = false;
-                // neg is cleared because the fish is live again and may still need to decrement
-                // the spawn count when it later despawns.
-                neg = false;
+                // spawnCountDropped is cleared because the fish is live again and may still need to
+                // decrement the spawn count when it later despawns.
+                spawnCountDropped = false;
                 beenSpooked = false;
                 state = FishState.State.Spook;
             }
@@ -1129,10 +1129,10 @@ public class FishState : Fish
                         addedToList = true;
                     }
 
-                    fefl += Time.deltaTime;
+                    killTimer += Time.deltaTime;
                     // The kill animation gets 4.2 s before the fish is pooled away and the spawn
                     // count drops.
-                    if (fefl >= 4.2f)
+                    if (killTimer >= 4.2f)
                     {
                         player.anim.SetBool("Kill", false);
                         spear = null;
@@ -1180,7 +1180,7 @@ public class FishState : Fish
         hit = false;
         adrenaline = false;
         flash = 0;
-        neg = false;
+        spawnCountDropped = false;
         senseBuff = equipStats.increaseFishSense;
         carryBuff = equipStats.increaseFishCarry;
         fishCarryTimmer = 0;
@@ -1193,7 +1193,7 @@ public class FishState : Fish
         escapeStep = 0;
         increaser = 0;
         escape = false;
-        fefl = 0;
+        killTimer = 0;
         spookTimer = 0;
         interestedBool = false;
         playerSeen = false;
@@ -2700,7 +2700,7 @@ public class FishState : Fish
     /// this fish's random spin. flash is reset only in OnEnable, so the circle shows for the first
     /// 0.8 s of sensing per activation.
     /// </summary>
-    void Cham()
+    void ShowSenseCircle()
     {
         flash += Time.deltaTime;
         circ.enabled = true;
