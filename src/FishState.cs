@@ -422,16 +422,15 @@ public class FishState : Fish
             stoneTelly = 0;
             player.fishShot = true;
 
-            bloodInstance = Instantiate(blood, transform.position, transform.rotation) as ParticleSystem;
+            bloodInstance = Instantiate(blood, transform.position, transform.rotation);
             bloodInstance.transform.parent = transform;
 
             fishOn.enabled = true;
 
             anims.SetBool("Spooked", false);
-            CircleCollider2D Collider = GetComponent<CircleCollider2D>();
             // The sense circle is switched off so the trigger handler stops spooking or
             // distracting a fish that is already on the line.
-            Collider.enabled = false;
+            GetComponent<CircleCollider2D>().enabled = false;
 
             // These checks run in order. If stoneChance ever reaches hurtChance, the Stone branch
             // runs last and its state wins.
@@ -484,7 +483,7 @@ public class FishState : Fish
             state = FishState.State.Spook;
             if (fishName == "Squid")
             {
-                bloodInstance = Instantiate(blood, transform.position, transform.rotation) as ParticleSystem;
+                bloodInstance = Instantiate(blood, transform.position, transform.rotation);
                 bloodInstance.transform.parent = transform;
             }
         }
@@ -921,8 +920,7 @@ public class FishState : Fish
                 timerOff.timer = 0;
                 timerOff.onsky = true;
                 aip2d.canMove = true;
-                AudioSource tempLost = GameObject.Find("fishoff").GetComponent<AudioSource>();
-                tempLost.Play();
+                GameObject.Find("fishoff").GetComponent<AudioSource>().Play();
                 caught = false;
                 played = true;
                 killTimer = 0;
@@ -930,10 +928,8 @@ public class FishState : Fish
                 interestedBool = true;
                 playerSeen = true;
                 fishShot = false;
-                PolygonCollider2D Collider = GetComponent<PolygonCollider2D>();
-                Collider.enabled = true;
-                CircleCollider2D Collidera = GetComponent<CircleCollider2D>();
-                Collidera.enabled = true;
+                GetComponent<PolygonCollider2D>().enabled = true;
+                GetComponent<CircleCollider2D>().enabled = true;
                 addedToList = false;
                 capp = false;
                 hit = false;
@@ -1198,10 +1194,8 @@ public class FishState : Fish
         interestedBool = false;
         playerSeen = false;
         fishShot = false;
-        PolygonCollider2D Collider = GetComponent<PolygonCollider2D>();
-        Collider.enabled = true;
-        CircleCollider2D Collidera = GetComponent<CircleCollider2D>();
-        Collidera.enabled = true;
+        GetComponent<PolygonCollider2D>().enabled = true;
+        GetComponent<CircleCollider2D>().enabled = true;
         addedToList = false;
         StartUp();
         aip2d.canMove = true;
@@ -1436,7 +1430,7 @@ public class FishState : Fish
                     improved = 0;
                 }
                 // Example: power 50, improved 0 and extra 0.01 give 1.5 + 1 + 0.01 = 2.51.
-                fishKickY = (1.5f + ((float)stats.power * 0.02f + improved)) + extra;
+                fishKickY = (1.5f + (stats.power * 0.02f + improved)) + extra;
             }
             if (caught)
             {

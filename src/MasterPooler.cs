@@ -115,7 +115,7 @@ public class MasterPooler : MonoBehaviour
     {
         for (int i = 0; i < amount; i++)
         {
-            GameObject obj = (GameObject)Instantiate(fishType);
+            GameObject obj = Instantiate(fishType);
             obj.SetActive(false);
             fishList.Add(obj);
         }
@@ -137,7 +137,7 @@ public class MasterPooler : MonoBehaviour
         {
             // A grown instance is added while still active, so the caller gets an already active
             // object and it counts as in use at once.
-            GameObject obj = (GameObject)Instantiate(fishType);
+            GameObject obj = Instantiate(fishType);
             fishList.Add(obj);
             return obj;
         }
