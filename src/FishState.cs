@@ -34,7 +34,7 @@ public class FishState : Fish
     float killTimer;
     public int ran2;
     public bool adrenaline = false;
-    Vector3 mouse_pos;
+    Vector3 direction;
 
     public float Damage;
     public float stealthSkillTemp1;
@@ -67,7 +67,7 @@ public class FishState : Fish
     float escapeTimmer = 0;
     float escapeStep = 0;
 
-    Vector3 tempTransform;
+    Vector3 escapeTarget;
     float tempRotation;
     Vector3 scale;
     Quaternion q;
@@ -371,7 +371,7 @@ public class FishState : Fish
         // escapeMulti and weight. Example: escapeMulti 2.5 and weight 10 give x in -12.5..12.5 and
         // y in 5..8.
         if (other.gameObject.tag == "Rocks")
-            tempTransform = transform.position + new Vector3(Random.Range(-5 - escapeMulti * (1 + weight * 0.2f), 5 + escapeMulti * (1 + weight * 0.2f)), Random.Range(5f, 8f), 0);
+            escapeTarget = transform.position + new Vector3(Random.Range(-5 - escapeMulti * (1 + weight * 0.2f), 5 + escapeMulti * (1 + weight * 0.2f)), Random.Range(5f, 8f), 0);
 
         // Bait fish eaten by a predator. spawnCountDropped keeps the spawn count from being
         // decremented more than once per activation.
@@ -945,15 +945,15 @@ public class FishState : Fish
             distanceSqr = (arm.transform.position - transform.position).sqrMagnitude;
             if (escape)
             {
-                // The fish swims to tempTransform. Each time escapeTimmer passes escapeStep, a new
+                // The fish swims to escapeTarget. Each time escapeTimmer passes escapeStep, a new
                 // random target is chosen 1–2.7 s later, mostly sideways and downward (y from -14
                 // to 4).
                 escapeTimmer += Time.deltaTime;
-                transform.position = Vector3.MoveTowards(transform.position, tempTransform, step);
+                transform.position = Vector3.MoveTowards(transform.position, escapeTarget, step);
                 {
-                    mouse_pos.x = tempTransform.x - transform.position.x;
-                    mouse_pos.y = tempTransform.y - transform.position.y;
-                    float angle = Mathf.Atan2(mouse_pos.y, mouse_pos.x) * Mathf.Rad2Deg;
+                    direction.x = escapeTarget.x - transform.position.x;
+                    direction.y = escapeTarget.y - transform.position.y;
+                    float angle = Mathf.Atan2(direction.y, direction.x) * Mathf.Rad2Deg;
                     // It turns toward the rotation computed on the previous frame, so the heading
                     // lags one frame behind the target. The -180 points the sprite's facing away
                     // from the travel vector.
@@ -965,7 +965,7 @@ public class FishState : Fish
                     // step is zeroed at each retarget. The tier branches above set it again on the
                     // next frame.
                     step = 0;
-                    tempTransform = transform.position + new Vector3(Random.Range(-30 - escapeMulti * (1 + weight * 0.2f), 30 + escapeMulti * (1 + weight * 0.2f)), Random.Range(-14f, 4f), 0);
+                    escapeTarget = transform.position + new Vector3(Random.Range(-30 - escapeMulti * (1 + weight * 0.2f), 30 + escapeMulti * (1 + weight * 0.2f)), Random.Range(-14f, 4f), 0);
                     escapeStep += Random.Range(1f, 2.7f);
                 }
                 else if (escapeTimmer >= 4f + acceleration + weight * 0.5f)
@@ -2699,9 +2699,9 @@ public class FishState : Fish
         flash += Time.deltaTime;
         circ.enabled = true;
         {
-            mouse_pos.x = transform.position.x - circ1.transform.position.x;
-            mouse_pos.y = transform.position.y - circ1.transform.position.y;
-            float angle = Mathf.Atan2(mouse_pos.y, mouse_pos.x) * Mathf.Rad2Deg;
+            direction.x = transform.position.x - circ1.transform.position.x;
+            direction.y = transform.position.y - circ1.transform.position.y;
+            float angle = Mathf.Atan2(direction.y, direction.x) * Mathf.Rad2Deg;
             circ1.transform.rotation = Quaternion.Euler(new Vector3(0, 0, angle - (90 + spin)));
         }
         if (flash >= 0.8f)
