@@ -1253,10 +1253,10 @@ public class Comps : MonoBehaviour {
 	/// bound of the int overload is exclusive.
 	/// </summary>
 	public float CalcBoarComp (float num){
-		float up1 = 7.5f;
-		float up2 = 3.6f;
-		float m1 = 8.5f;
-		float m2 = 10;
+		float max1 = 7.5f;
+		float min = 3.6f;
+		float max2 = 8.5f;
+		float max3 = 10;
 		
 		int random = Random.Range(1,320);
 		// Top tier, values 300 to 319, or 20 of 319 draws. Both fish come from 3.6 to 10. The
@@ -1264,36 +1264,36 @@ public class Comps : MonoBehaviour {
 		if(random >= 300){ //1
 			// The float Random.Range includes both ends. After the subtraction the first fish can
 			// be negative, and then the sum may not beat num.
-			float temp1 = Random.Range(up2, m2) - Random.Range(0f,7.2f);
-			float temp2 = Random.Range(up2, m2);
-			if (num < temp1 + temp2){
-				return temp1 + temp2;
+			float fish1 = Random.Range(min, max3) - Random.Range(0f,7.2f);
+			float fish2 = Random.Range(min, max3);
+			if (num < fish1 + fish2){
+				return fish1 + fish2;
 			}
 			return num;
 		}
 		if(random >= 280 && random <= 299){//2
-			float temp1 = Random.Range(up2, m2) - Random.Range(0f,7.2f);
-			float temp2 = Random.Range(up2, m1);
-			if (num < temp1 + temp2){
-				return temp1 + temp2;
+			float fish1 = Random.Range(min, max3) - Random.Range(0f,7.2f);
+			float fish2 = Random.Range(min, max2);
+			if (num < fish1 + fish2){
+				return fish1 + fish2;
 			}
 			return num;
 		}
 		if(random <= 279 && random >= 201){//3
-			float temp1 = Random.Range(up2, m1) - Random.Range(0f,7.2f);
-			float temp2 = Random.Range(up2, up1);
-			if (num < temp1 + temp2){
-				return temp1 + temp2;
+			float fish1 = Random.Range(min, max2) - Random.Range(0f,7.2f);
+			float fish2 = Random.Range(min, max1);
+			if (num < fish1 + fish2){
+				return fish1 + fish2;
 			}
 			return num;
 		
 		}
 		// Values 1 to 200, about 63% of draws, use the lowest range of 3.6 to 7.5 for each fish.
 		if(random <= 200){//4
-			float temp1 = Random.Range(up2, up1) - Random.Range(0f,7.2f);
-			float temp2 = Random.Range(up2, up1);
-			if (num < temp1 + temp2){
-				return temp1 + temp2;
+			float fish1 = Random.Range(min, max1) - Random.Range(0f,7.2f);
+			float fish2 = Random.Range(min, max1);
+			if (num < fish1 + fish2){
+				return fish1 + fish2;
 			}
 			return num;
 		}
@@ -1378,38 +1378,38 @@ public class Comps : MonoBehaviour {
 	/// values 280 and up (20 of 299), 201 to 279, or 200 and under.
 	/// </summary>
 	public float CalcButterComp(float num){
-		float up1 = 2.78f;
-		float up2 = 1.5f;
-		float m1 = 0.8f;
-		float m2 = 1.8f;
-		float m3 = 2.5f;
+		float max4 = 2.78f;
+		float max1 = 1.5f;
+		float min = 0.8f;
+		float max2 = 1.8f;
+		float max3 = 2.5f;
 		int random = Random.Range(1,300);
 		if(random >= 280){ //1
 			// In the top tier the fish sum to at most 2.5 + 1.8 + 2.78 = 7.08, less up to 4.1 from
 			// the first fish.
-			float temp1 = Random.Range(m1, m3) - Random.Range(0f,4.1f);
-			float temp2 = Random.Range(m1, m2);
-			float temp3 = Random.Range(m1, up1);
-			if (num < temp1 + temp2 + temp3){
-				return temp1 + temp2 +temp3;
+			float fish1 = Random.Range(min, max3) - Random.Range(0f,4.1f);
+			float fish2 = Random.Range(min, max2);
+			float fish3 = Random.Range(min, max4);
+			if (num < fish1 + fish2 + fish3){
+				return fish1 + fish2 +fish3;
 			}
 			return num;
 		}
 		if(random <= 279 && random >= 201){//2
-			float temp1 = Random.Range(m1, m2) - Random.Range(0f,4.1f);
-			float temp2 = Random.Range(m1, up2);
-			float temp3 = Random.Range(m1, up1);
-			if (num < temp1 + temp2 + temp3){
-				return temp1 + temp2 +temp3;
+			float fish1 = Random.Range(min, max2) - Random.Range(0f,4.1f);
+			float fish2 = Random.Range(min, max1);
+			float fish3 = Random.Range(min, max4);
+			if (num < fish1 + fish2 + fish3){
+				return fish1 + fish2 +fish3;
 			}
 			return num;
 		}
 		if(random <= 200){//3
-			float temp1 = Random.Range(m1, up2) - Random.Range(0f,4.1f);
-			float temp2 = Random.Range(m1, up2);
-			float temp3 = Random.Range(m1, up1);
-			if (num < temp1 + temp2 +temp3){
-				return temp1 + temp2 + temp3;
+			float fish1 = Random.Range(min, max1) - Random.Range(0f,4.1f);
+			float fish2 = Random.Range(min, max1);
+			float fish3 = Random.Range(min, max4);
+			if (num < fish1 + fish2 +fish3){
+				return fish1 + fish2 + fish3;
 			}
 			return num;
 		}
@@ -1489,36 +1489,36 @@ public class Comps : MonoBehaviour {
 	/// = 10.58 before the subtraction of up to 4.5.
 	/// </summary>
 	public float CalcKahawaiComp(float num){
-		float up1 = 2.78f;
-		float up2 = 1.8f;
-		float m1 = 1.5f;
-		float m2 = 3.2f;
-		float m3 = 4.6f;
+		float max2 = 2.78f;
+		float max1 = 1.8f;
+		float min = 1.5f;
+		float max3 = 3.2f;
+		float max4 = 4.6f;
 		int random = Random.Range(1,300);
 		if(random >= 280){ //1
-			float temp1 = Random.Range(m1, m3) - Random.Range(0f,4.5f);
-			float temp2 = Random.Range(m1, m2);
-			float temp3 = Random.Range(m1, up1);
-			if (num < temp1 + temp2 +temp3){
-				return temp1 + temp2 +temp3;
+			float fish1 = Random.Range(min, max4) - Random.Range(0f,4.5f);
+			float fish2 = Random.Range(min, max3);
+			float fish3 = Random.Range(min, max2);
+			if (num < fish1 + fish2 +fish3){
+				return fish1 + fish2 +fish3;
 			}
 			return num;
 		}
 		if(random <= 279 && random >= 201){//2
-			float temp1 = Random.Range(m1, m2) - Random.Range(0f,4.5f);
-			float temp2 = Random.Range(m1, up2);
-			float temp3 = Random.Range(m1, up1);
-			if (num < temp1 + temp2 + temp3){
-				return temp1 + temp2 +temp3;
+			float fish1 = Random.Range(min, max3) - Random.Range(0f,4.5f);
+			float fish2 = Random.Range(min, max1);
+			float fish3 = Random.Range(min, max2);
+			if (num < fish1 + fish2 + fish3){
+				return fish1 + fish2 +fish3;
 			}
 			return num;
 		}
 		if(random <= 200){//3
-			float temp1 = Random.Range(m1, up2) - Random.Range(0f,4.5f);
-			float temp2 = Random.Range(m1, up2);
-			float temp3 = Random.Range(m1, up1);
-			if (num < temp1 + temp2 +temp3){
-				return temp1 + temp2 + temp3;
+			float fish1 = Random.Range(min, max1) - Random.Range(0f,4.5f);
+			float fish2 = Random.Range(min, max1);
+			float fish3 = Random.Range(min, max2);
+			if (num < fish1 + fish2 +fish3){
+				return fish1 + fish2 + fish3;
 			}
 			return num;
 		}
@@ -1604,74 +1604,74 @@ public class Comps : MonoBehaviour {
 	/// cut points 580, 540, 460 and 201. Only the third fish has up to 9.6 subtracted.
 	/// </summary>
 	public float CalcDeepComp (float num) {
-		float up1 = 1.9f;
-		float up2 = 1.2f;
-		float m1 = 2.1f;
-		float m2 = 2.2f;
-		float g1 = 2;
-		float g2 = 1.8f;
-		float g3 = 2.2f;
-		float l1 = 3.2f;
-		float l2 = 7.5f;
-		float h1 = 3.6f;
-		float h2 = 8.5f;
-		float h3 = 10;
+		float pairOneMax1 = 1.9f;
+		float pairOneMin = 1.2f;
+		float pairOneMax2 = 2.1f;
+		float pairOneMax3 = 2.2f;
+		float pairTwoMax1 = 2;
+		float pairTwoMin = 1.8f;
+		float pairTwoMax2 = 2.2f;
+		float pairTwoMax3 = 3.2f;
+		float boarMax1 = 7.5f;
+		float boarMin = 3.6f;
+		float boarMax2 = 8.5f;
+		float boarMax3 = 10;
 		
 		// The tiers cover values 580 to 599 (20), 540 to 579 (40), 460 to 539 (80), 201 to 459
 		// (259) and 1 to 200.
 		int random = Random.Range(1,600);
 		if(random >= 580){ //1
-			float temp1 = Random.Range(up2, m2);
-			float temp2 = Random.Range(up2, m2);
-			float temp3 = Random.Range(h1, h3) - Random.Range(0f,9.6f);
-			float temp4 = Random.Range(g2, l1);
-			float temp5 = Random.Range(g2, l1);
-			if (num < temp1 + temp2 + temp3 + temp4 + temp5){
-				return temp1 + temp2 +temp3 + temp4 + temp5;
+			float fish1 = Random.Range(pairOneMin, pairOneMax3);
+			float fish2 = Random.Range(pairOneMin, pairOneMax3);
+			float fish3 = Random.Range(boarMin, boarMax3) - Random.Range(0f,9.6f);
+			float fish4 = Random.Range(pairTwoMin, pairTwoMax3);
+			float fish5 = Random.Range(pairTwoMin, pairTwoMax3);
+			if (num < fish1 + fish2 + fish3 + fish4 + fish5){
+				return fish1 + fish2 +fish3 + fish4 + fish5;
 			}
 			return num;
 		}
 		if(random >= 540 && random <= 579){//2
-			float temp1 = Random.Range(up2, m1);
-			float temp2 = Random.Range(up2, m1);
-			float temp3 = Random.Range(h1, h2) - Random.Range(0f,9.6f);
-			float temp4 = Random.Range(g2, g3);
-			float temp5 = Random.Range(g2, g3);
-			if (num < temp1 + temp2 + temp3 + temp4 + temp5){
-				return temp1 + temp2 +temp3 + temp4 + temp5;
+			float fish1 = Random.Range(pairOneMin, pairOneMax2);
+			float fish2 = Random.Range(pairOneMin, pairOneMax2);
+			float fish3 = Random.Range(boarMin, boarMax2) - Random.Range(0f,9.6f);
+			float fish4 = Random.Range(pairTwoMin, pairTwoMax2);
+			float fish5 = Random.Range(pairTwoMin, pairTwoMax2);
+			if (num < fish1 + fish2 + fish3 + fish4 + fish5){
+				return fish1 + fish2 +fish3 + fish4 + fish5;
 			}
 			return num;
 		}
 		if(random >= 460 && random <= 539){//3
-			float temp1 = Random.Range(up2, up1);
-			float temp2 = Random.Range(up2, m1);
-			float temp3 = Random.Range(h1, h2) - Random.Range(0f,9.6f);
-			float temp4 = Random.Range(g2, g1);
-			float temp5 = Random.Range(g2, g3);
-			if (num < temp1 + temp2 + temp3 + temp4 + temp5){
-				return temp1 + temp2 +temp3 + temp4 + temp5;
+			float fish1 = Random.Range(pairOneMin, pairOneMax1);
+			float fish2 = Random.Range(pairOneMin, pairOneMax2);
+			float fish3 = Random.Range(boarMin, boarMax2) - Random.Range(0f,9.6f);
+			float fish4 = Random.Range(pairTwoMin, pairTwoMax1);
+			float fish5 = Random.Range(pairTwoMin, pairTwoMax2);
+			if (num < fish1 + fish2 + fish3 + fish4 + fish5){
+				return fish1 + fish2 +fish3 + fish4 + fish5;
 			}
 			return num;
 		}
 		if(random <= 459 && random >= 201){//4
-			float temp1 = Random.Range(up2, up1);
-			float temp2 = Random.Range(up2, up1);
-			float temp3 = Random.Range(h1, l2) - Random.Range(0f,9.6f);
-			float temp4 = Random.Range(g2, g1);
-			float temp5 = Random.Range(g2, g1);
-			if (num < temp1 + temp2 + temp3 + temp4 + temp5){
-				return temp1 + temp2 +temp3 + temp4 + temp5;
+			float fish1 = Random.Range(pairOneMin, pairOneMax1);
+			float fish2 = Random.Range(pairOneMin, pairOneMax1);
+			float fish3 = Random.Range(boarMin, boarMax1) - Random.Range(0f,9.6f);
+			float fish4 = Random.Range(pairTwoMin, pairTwoMax1);
+			float fish5 = Random.Range(pairTwoMin, pairTwoMax1);
+			if (num < fish1 + fish2 + fish3 + fish4 + fish5){
+				return fish1 + fish2 +fish3 + fish4 + fish5;
 			}
 			return num;
 		}
 		if(random <= 200){//5
-			float temp1 = Random.Range(up2, m2);
-			float temp2 = Random.Range(up2, up1);
-			float temp3 = Random.Range(h1, h3) - Random.Range(0f,9.6f);
-			float temp4 = Random.Range(g2, g1);
-			float temp5 = Random.Range(g2, g3);
-			if (num < temp1 + temp2 + temp3 + temp4 + temp5){
-				return temp1 + temp2 +temp3 + temp4 + temp5;
+			float fish1 = Random.Range(pairOneMin, pairOneMax3);
+			float fish2 = Random.Range(pairOneMin, pairOneMax1);
+			float fish3 = Random.Range(boarMin, boarMax3) - Random.Range(0f,9.6f);
+			float fish4 = Random.Range(pairTwoMin, pairTwoMax1);
+			float fish5 = Random.Range(pairTwoMin, pairTwoMax2);
+			if (num < fish1 + fish2 + fish3 + fish4 + fish5){
+				return fish1 + fish2 +fish3 + fish4 + fish5;
 			}
 			return num;
 		}
@@ -1752,54 +1752,54 @@ public class Comps : MonoBehaviour {
 	/// each fish ranges from 2 to 11.8, and the third loses up to 6, so the sum is at most 35.4.
 	/// </summary>
 	public float CalcSnapperComp(float num){
-		float up1 = 4;
-		float up2 = 2f;
-		float m1 = 6.5f;
-		float m2 = 9.2f;
-		float m3 = 11.8f;
+		float max1 = 4;
+		float min = 2f;
+		float max2 = 6.5f;
+		float max3 = 9.2f;
+		float max4 = 11.8f;
 		int random = Random.Range(1,600);
 		if(random >= 580){ //1
-			float temp1 = Random.Range(up2, m3);
-			float temp2 = Random.Range(up2, m3);
-			float temp3 = Random.Range(up2, m3) - Random.Range(0f,6f);
-			if (num < temp1 + temp2 + temp3){
-				return temp1 + temp2 +temp3;
+			float fish1 = Random.Range(min, max4);
+			float fish2 = Random.Range(min, max4);
+			float fish3 = Random.Range(min, max4) - Random.Range(0f,6f);
+			if (num < fish1 + fish2 + fish3){
+				return fish1 + fish2 +fish3;
 			}
 			return num;
 		}
 		if(random >= 540 && random <= 579){//2
-			float temp1 = Random.Range(up2, m2);
-			float temp2 = Random.Range(up2, m2);
-			float temp3 = Random.Range(up2, m2) - Random.Range(0f,6f);;
-			if (num < temp1 + temp2 + temp3){
-				return temp1 + temp2 +temp3;
+			float fish1 = Random.Range(min, max3);
+			float fish2 = Random.Range(min, max3);
+			float fish3 = Random.Range(min, max3) - Random.Range(0f,6f);
+			if (num < fish1 + fish2 + fish3){
+				return fish1 + fish2 +fish3;
 			}
 			return num;
 		}
 		if(random >= 460 && random <= 539){//3
-			float temp1 = Random.Range(up2, m3);
-			float temp2 = Random.Range(up2, m2);
-			float temp3 = Random.Range(up2, m1) - Random.Range(0f,6f);
-			if (num < temp1 + temp2 +temp3){
-				return temp1 + temp2 +temp3;
+			float fish1 = Random.Range(min, max4);
+			float fish2 = Random.Range(min, max3);
+			float fish3 = Random.Range(min, max2) - Random.Range(0f,6f);
+			if (num < fish1 + fish2 +fish3){
+				return fish1 + fish2 +fish3;
 			}
 			return num;
 		}
 		if(random <= 459 && random >= 201){//4
-			float temp1 = Random.Range(up2, m1);
-			float temp2 = Random.Range(up2, m1);
-			float temp3 = Random.Range(up2, m1) - Random.Range(0f,6f);
-			if (num < temp1 + temp2 +temp3){
-				return temp1 + temp2 +temp3;
+			float fish1 = Random.Range(min, max2);
+			float fish2 = Random.Range(min, max2);
+			float fish3 = Random.Range(min, max2) - Random.Range(0f,6f);
+			if (num < fish1 + fish2 +fish3){
+				return fish1 + fish2 +fish3;
 			}
 			return num;
 		}
 		if(random <= 200){//5
-			float temp1 = Random.Range(up2, up1);
-			float temp2 = Random.Range(up2, up1);
-			float temp3 = Random.Range(up2, up1) - Random.Range(0f,6f);
-			if (num < temp1 + temp2 +temp3){
-				return temp1 + temp2 +temp3;
+			float fish1 = Random.Range(min, max1);
+			float fish2 = Random.Range(min, max1);
+			float fish3 = Random.Range(min, max1) - Random.Range(0f,6f);
+			if (num < fish1 + fish2 +fish3){
+				return fish1 + fish2 +fish3;
 			}
 			return num;
 		}
@@ -1879,53 +1879,53 @@ public class Comps : MonoBehaviour {
 	/// value. For tiers 4 and 5 the bound of 4 minus up to 5.6 can fall below the lower bound of 2.
 	/// </summary>
 	public float CalcBoarSnapComp(float num){
-		float up1 = 7.5f;
-		float up2 = 3.6f;
-		float m1 = 8.5f;
-		float m2 = 11;
-		float g1 = 4f;
-		float g2 = 2;
-		float g3 = 6.5f;
-		float l1 = 9.2f;
-		float l2 = 11.8f;
+		float boarMax1 = 7.5f;
+		float boarMin = 3.6f;
+		float boarMax2 = 8.5f;
+		float boarMax3 = 11;
+		float snapperMax1 = 4f;
+		float snapperMin = 2;
+		float snapperMax2 = 6.5f;
+		float snapperMax3 = 9.2f;
+		float snapperMax4 = 11.8f;
 		int random = Random.Range(1,600);
 		if(random >= 580){ //1
-			float temp1 = Random.Range(g2, l2 - Random.Range(0f, 5.6f));
-			float temp2 = Random.Range(up2, m2);
-			if (num < temp1 + temp2){
-				return temp1 + temp2;
+			float snapper = Random.Range(snapperMin, snapperMax4 - Random.Range(0f, 5.6f));
+			float boar = Random.Range(boarMin, boarMax3);
+			if (num < snapper + boar){
+				return snapper + boar;
 			}
 			return num;
 		}
 		if(random >= 540 && random <= 579){//2
-			float temp1 = Random.Range(g2, l1 - Random.Range(0f, 5.6f));
-			float temp2 = Random.Range(up2, m2);
-			if (num < temp1 + temp2){
-				return temp1 + temp2;
+			float snapper = Random.Range(snapperMin, snapperMax3 - Random.Range(0f, 5.6f));
+			float boar = Random.Range(boarMin, boarMax3);
+			if (num < snapper + boar){
+				return snapper + boar;
 			}
 			return num;
 		}
 		if(random >= 460 && random <= 539){//3
-			float temp1 = Random.Range(g2, g3 - Random.Range(0f, 5.6f));
-			float temp2 = Random.Range(up2, m1);
-			if (num < temp1 + temp2){
-				return temp1 + temp2;
+			float snapper = Random.Range(snapperMin, snapperMax2 - Random.Range(0f, 5.6f));
+			float boar = Random.Range(boarMin, boarMax2);
+			if (num < snapper + boar){
+				return snapper + boar;
 			}
 			return num;
 		}
 		if(random <= 459 && random >= 201){//4
-			float temp1 = Random.Range(g2, g1 - Random.Range(0f, 5.6f));
-			float temp2 = Random.Range(up2, m1);
-			if (num < temp1 + temp2){
-				return temp1 + temp2;
+			float snapper = Random.Range(snapperMin, snapperMax1 - Random.Range(0f, 5.6f));
+			float boar = Random.Range(boarMin, boarMax2);
+			if (num < snapper + boar){
+				return snapper + boar;
 			}
 			return num;
 		}
 		if(random <= 200){//5
-			float temp1 = Random.Range(g2, g1 - Random.Range(0f, 5.6f));
-			float temp2 = Random.Range(up2, up1);
-			if (num < temp1 + temp2){
-				return temp1 + temp2;
+			float snapper = Random.Range(snapperMin, snapperMax1 - Random.Range(0f, 5.6f));
+			float boar = Random.Range(boarMin, boarMax1);
+			if (num < snapper + boar){
+				return snapper + boar;
 			}
 			return num;
 		}
@@ -2006,54 +2006,54 @@ public class Comps : MonoBehaviour {
 	/// the sum runs from about 0 to 36.
 	/// </summary>
 	public float CalcKingComp(float num){
-		float up1 = 12;
-		float up2 = 10.1f;
-		float m1 = 15f;
-		float m2 = 20f;
-		float m3 = 28;
+		float max1 = 12;
+		float min = 10.1f;
+		float max2 = 15f;
+		float max3 = 20f;
+		float max4 = 28;
 		int random = Random.Range(1,600);
 		if(random >= 580){ //1
-			float temp1 = Random.Range(up2, m3);
-			float temp2 = Random.Range(up2, m3);
-			float temp3 = Random.Range(up2, m3) - Random.Range(0f, 30.3f);
-			if (num < temp1 + temp2 + temp3){
-				return temp1 + temp2 +temp3;
+			float fish1 = Random.Range(min, max4);
+			float fish2 = Random.Range(min, max4);
+			float fish3 = Random.Range(min, max4) - Random.Range(0f, 30.3f);
+			if (num < fish1 + fish2 + fish3){
+				return fish1 + fish2 +fish3;
 			}
 			return num;
 		}
 		if(random >= 540 && random <= 579){//2
-			float temp1 = Random.Range(up2, m2);
-			float temp2 = Random.Range(up2, m2);
-			float temp3 = Random.Range(up2, m2) - Random.Range(0f, 30.3f);
-			if (num < temp1 + temp2 + temp3){
-				return temp1 + temp2 +temp3;
+			float fish1 = Random.Range(min, max3);
+			float fish2 = Random.Range(min, max3);
+			float fish3 = Random.Range(min, max3) - Random.Range(0f, 30.3f);
+			if (num < fish1 + fish2 + fish3){
+				return fish1 + fish2 +fish3;
 			}
 			return num;
 		}
 		if(random >= 460 && random <= 539){//3
-			float temp1 = Random.Range(up2, m3);
-			float temp2 = Random.Range(up2, m2);
-			float temp3 = Random.Range(up2, m1) - Random.Range(0f, 30.3f);
-			if (num < temp1 + temp2 +temp3){
-				return temp1 + temp2 +temp3;
+			float fish1 = Random.Range(min, max4);
+			float fish2 = Random.Range(min, max3);
+			float fish3 = Random.Range(min, max2) - Random.Range(0f, 30.3f);
+			if (num < fish1 + fish2 +fish3){
+				return fish1 + fish2 +fish3;
 			}
 			return num;
 		}
 		if(random <= 459 && random >= 201){//4
-			float temp1 = Random.Range(up2, m1);
-			float temp2 = Random.Range(up2, m1);
-			float temp3 = Random.Range(up2, m1) - Random.Range(0f, 30.3f);
-			if (num < temp1 + temp2 +temp3){
-				return temp1 + temp2 +temp3;
+			float fish1 = Random.Range(min, max2);
+			float fish2 = Random.Range(min, max2);
+			float fish3 = Random.Range(min, max2) - Random.Range(0f, 30.3f);
+			if (num < fish1 + fish2 +fish3){
+				return fish1 + fish2 +fish3;
 			}
 			return num;
 		}
 		if(random <= 200){//5
-			float temp1 = Random.Range(up2, up1);
-			float temp2 = Random.Range(up2, up1);
-			float temp3 = Random.Range(up2, up1) - Random.Range(0f, 30.3f);
-			if (num < temp1 + temp2 +temp3){
-				return temp1 + temp2 +temp3;
+			float fish1 = Random.Range(min, max1);
+			float fish2 = Random.Range(min, max1);
+			float fish3 = Random.Range(min, max1) - Random.Range(0f, 30.3f);
+			if (num < fish1 + fish2 +fish3){
+				return fish1 + fish2 +fish3;
 			}
 			return num;
 		}
@@ -2136,64 +2136,64 @@ public class Comps : MonoBehaviour {
 	/// tier the sum is at most 5 × 3.25 = 16.25.
 	/// </summary>
 	public float CalcTaraComp(float num){
-		float up1 = 2.2f;
-		float up2 = 1.9f;
-		float m1 = 2.4f;
-		float m2 = 2.7f;
-		float m3 = 3.25f;
+		float max1 = 2.2f;
+		float min = 1.9f;
+		float max2 = 2.4f;
+		float max3 = 2.7f;
+		float max4 = 3.25f;
 		int random = Random.Range(1,600);
 		if(random >= 580){ //1
-			float temp1 = Random.Range(up2, m3);
-			float temp2 = Random.Range(up2, m3);
-			float temp3 = Random.Range(up2, m3) - Random.Range(0f, 7.6f);
-			float temp4 = Random.Range(up2, m3);
-			float temp5 = Random.Range(up2, m3);
-			if (num < temp1 + temp2 + temp3 + temp4 + temp5){
-				return temp1 + temp2 +temp3 + temp4 + temp5;
+			float fish1 = Random.Range(min, max4);
+			float fish2 = Random.Range(min, max4);
+			float fish3 = Random.Range(min, max4) - Random.Range(0f, 7.6f);
+			float fish4 = Random.Range(min, max4);
+			float fish5 = Random.Range(min, max4);
+			if (num < fish1 + fish2 + fish3 + fish4 + fish5){
+				return fish1 + fish2 +fish3 + fish4 + fish5;
 			}
 			return num;
 		}
 		if(random >= 540 && random <= 579){//2
-			float temp1 = Random.Range(up2, m2);
-			float temp2 = Random.Range(up2, m2);
-			float temp3 = Random.Range(up2, m2) - Random.Range(0f, 7.6f);
-			float temp4 = Random.Range(up2, m3);
-			float temp5 = Random.Range(up2, m3);
-			if (num < temp1 + temp2 + temp3 + temp4 + temp5){
-				return temp1 + temp2 +temp3 + temp4 + temp5;
+			float fish1 = Random.Range(min, max3);
+			float fish2 = Random.Range(min, max3);
+			float fish3 = Random.Range(min, max3) - Random.Range(0f, 7.6f);
+			float fish4 = Random.Range(min, max4);
+			float fish5 = Random.Range(min, max4);
+			if (num < fish1 + fish2 + fish3 + fish4 + fish5){
+				return fish1 + fish2 +fish3 + fish4 + fish5;
 			}
 			return num;
 		}
 		if(random >= 460 && random <= 539){//3
-			float temp1 = Random.Range(up2, m2);
-			float temp2 = Random.Range(up2, m2);
-			float temp3 = Random.Range(up2, m1) - Random.Range(0f, 7.6f);
-			float temp4 = Random.Range(up2, m3);
-			float temp5 = Random.Range(up2, m1);
-			if (num < temp1 + temp2 +temp3 + temp4 + temp5){
-				return temp1 + temp2 +temp3 + temp4 + temp5;
+			float fish1 = Random.Range(min, max3);
+			float fish2 = Random.Range(min, max3);
+			float fish3 = Random.Range(min, max2) - Random.Range(0f, 7.6f);
+			float fish4 = Random.Range(min, max4);
+			float fish5 = Random.Range(min, max2);
+			if (num < fish1 + fish2 +fish3 + fish4 + fish5){
+				return fish1 + fish2 +fish3 + fish4 + fish5;
 			}
 			return num;
 		}
 		if(random <= 459 && random >= 201){//4
-			float temp1 = Random.Range(up2, up1);
-			float temp2 = Random.Range(up2, up1);
-			float temp3 = Random.Range(up2, m2) - Random.Range(0f, 7.6f);
-			float temp4 = Random.Range(up2, m1);
-			float temp5 = Random.Range(up2, m1);
-			if (num < temp1 + temp2 +temp3 + temp4 + temp5){
-				return temp1 + temp2 +temp3 + temp4 + temp5;
+			float fish1 = Random.Range(min, max1);
+			float fish2 = Random.Range(min, max1);
+			float fish3 = Random.Range(min, max3) - Random.Range(0f, 7.6f);
+			float fish4 = Random.Range(min, max2);
+			float fish5 = Random.Range(min, max2);
+			if (num < fish1 + fish2 +fish3 + fish4 + fish5){
+				return fish1 + fish2 +fish3 + fish4 + fish5;
 			}
 			return num;
 		}
 		if(random <= 200){//5
-			float temp1 = Random.Range(up2, up1);
-			float temp2 = Random.Range(up2, up1);
-			float temp3 = Random.Range(up2, up1) - Random.Range(0f, 7.6f);
-			float temp4 = Random.Range(up2, m1);
-			float temp5 = Random.Range(up2, up1);
-			if (num < temp1 + temp2 +temp3 + temp4 + temp5){
-				return temp1 + temp2 +temp3 + temp4 + temp5;
+			float fish1 = Random.Range(min, max1);
+			float fish2 = Random.Range(min, max1);
+			float fish3 = Random.Range(min, max1) - Random.Range(0f, 7.6f);
+			float fish4 = Random.Range(min, max2);
+			float fish5 = Random.Range(min, max1);
+			if (num < fish1 + fish2 +fish3 + fish4 + fish5){
+				return fish1 + fish2 +fish3 + fish4 + fish5;
 			}
 			return num;
 		}
@@ -2274,64 +2274,64 @@ public class Comps : MonoBehaviour {
 	/// 4.8 = 24, less up to 7.5.
 	/// </summary>
 	public float CalcTrevComp(float num){
-		float up1 = 2f;
-		float up2 = 1.5f;
-		float m1 = 3.5f;
-		float m2 = 4f;
-		float m3 = 4.8f;
+		float max1 = 2f;
+		float min = 1.5f;
+		float max2 = 3.5f;
+		float max3 = 4f;
+		float max4 = 4.8f;
 		int random = Random.Range(1,600);
 		if(random >= 580){ //1
-			float temp1 = Random.Range(up2, m3);
-			float temp2 = Random.Range(up2, m3);
-			float temp3 = Random.Range(up2, m3) - Random.Range(0f, 7.5f);
-			float temp4 = Random.Range(up2, m3);
-			float temp5 = Random.Range(up2, m3);
-			if (num < temp1 + temp2 + temp3 + temp4 + temp5){
-				return temp1 + temp2 +temp3 + temp4 + temp5;
+			float fish1 = Random.Range(min, max4);
+			float fish2 = Random.Range(min, max4);
+			float fish3 = Random.Range(min, max4) - Random.Range(0f, 7.5f);
+			float fish4 = Random.Range(min, max4);
+			float fish5 = Random.Range(min, max4);
+			if (num < fish1 + fish2 + fish3 + fish4 + fish5){
+				return fish1 + fish2 +fish3 + fish4 + fish5;
 			}
 			return num;
 		}
 		if(random >= 540 && random <= 579){//2
-			float temp1 = Random.Range(up2, m2);
-			float temp2 = Random.Range(up2, m2);
-			float temp3 = Random.Range(up2, m2) - Random.Range(0f, 7.5f);
-			float temp4 = Random.Range(up2, m3);
-			float temp5 = Random.Range(up2, m3);
-			if (num < temp1 + temp2 + temp3 + temp4 + temp5){
-				return temp1 + temp2 +temp3 + temp4 + temp5;
+			float fish1 = Random.Range(min, max3);
+			float fish2 = Random.Range(min, max3);
+			float fish3 = Random.Range(min, max3) - Random.Range(0f, 7.5f);
+			float fish4 = Random.Range(min, max4);
+			float fish5 = Random.Range(min, max4);
+			if (num < fish1 + fish2 + fish3 + fish4 + fish5){
+				return fish1 + fish2 +fish3 + fish4 + fish5;
 			}
 			return num;
 		}
 		if(random >= 460 && random <= 539){//3
-			float temp1 = Random.Range(up2, m2);
-			float temp2 = Random.Range(up2, m2);
-			float temp3 = Random.Range(up2, m1) - Random.Range(0f, 7.5f);
-			float temp4 = Random.Range(up2, m3);
-			float temp5 = Random.Range(up2, m1);
-			if (num < temp1 + temp2 +temp3 + temp4 + temp5){
-				return temp1 + temp2 +temp3 + temp4 + temp5;
+			float fish1 = Random.Range(min, max3);
+			float fish2 = Random.Range(min, max3);
+			float fish3 = Random.Range(min, max2) - Random.Range(0f, 7.5f);
+			float fish4 = Random.Range(min, max4);
+			float fish5 = Random.Range(min, max2);
+			if (num < fish1 + fish2 +fish3 + fish4 + fish5){
+				return fish1 + fish2 +fish3 + fish4 + fish5;
 			}
 			return num;
 		}
 		if(random <= 459 && random >= 201){//4
-			float temp1 = Random.Range(up2, up1);
-			float temp2 = Random.Range(up2, up1);
-			float temp3 = Random.Range(up2, m2) - Random.Range(0f, 7.5f);
-			float temp4 = Random.Range(up2, m1);
-			float temp5 = Random.Range(up2, m1);
-			if (num < temp1 + temp2 +temp3 + temp4 + temp5){
-				return temp1 + temp2 +temp3 + temp4 + temp5;
+			float fish1 = Random.Range(min, max1);
+			float fish2 = Random.Range(min, max1);
+			float fish3 = Random.Range(min, max3) - Random.Range(0f, 7.5f);
+			float fish4 = Random.Range(min, max2);
+			float fish5 = Random.Range(min, max2);
+			if (num < fish1 + fish2 +fish3 + fish4 + fish5){
+				return fish1 + fish2 +fish3 + fish4 + fish5;
 			}
 			return num;
 		}
 		if(random <= 200){//5
-			float temp1 = Random.Range(up2, up1);
-			float temp2 = Random.Range(up2, up1);
-			float temp3 = Random.Range(up2, up1) - Random.Range(0f, 7.5f);
-			float temp4 = Random.Range(up2, m1);
-			float temp5 = Random.Range(up2, up1);
-			if (num < temp1 + temp2 +temp3 + temp4 + temp5){
-				return temp1 + temp2 +temp3 + temp4 + temp5;
+			float fish1 = Random.Range(min, max1);
+			float fish2 = Random.Range(min, max1);
+			float fish3 = Random.Range(min, max1) - Random.Range(0f, 7.5f);
+			float fish4 = Random.Range(min, max2);
+			float fish5 = Random.Range(min, max1);
+			if (num < fish1 + fish2 +fish3 + fish4 + fish5){
+				return fish1 + fish2 +fish3 + fish4 + fish5;
 			}
 			return num;
 		}
@@ -2412,50 +2412,50 @@ public class Comps : MonoBehaviour {
 	/// top tier can reach 180.8 + 110 = 290.8.
 	/// </summary>
 	public float CalcPelagicComp(float num){
-		float up2 = 65;
-		float m2 = 50.5f;
-		float m3 = 90.5f;
-		float p1 = 110f;
-		float p2 = 180.8f;
+		float max1 = 65;
+		float min = 50.5f;
+		float max2 = 90.5f;
+		float max3 = 110f;
+		float max4 = 180.8f;
 		
 		int random = Random.Range(1,600);
 		if(random >= 580){ //1
-			float temp1 = Random.Range(m2, p2);
-			float temp2 = Random.Range(m2, p1);
-			if (num < temp1 + temp2){
-				return temp1 + temp2;
+			float fish1 = Random.Range(min, max4);
+			float fish2 = Random.Range(min, max3);
+			if (num < fish1 + fish2){
+				return fish1 + fish2;
 			}
 			return num;
 		}
 		if(random >= 540 && random <= 579){//2
-			float temp1 = Random.Range(m2, p1);
-			float temp2 = Random.Range(m2, m3);
-			if (num < temp1 + temp2){
-				return temp1 + temp2;
+			float fish1 = Random.Range(min, max3);
+			float fish2 = Random.Range(min, max2);
+			if (num < fish1 + fish2){
+				return fish1 + fish2;
 			}
 			return num;
 		}
 		if(random >= 460 && random <= 539){//3
-			float temp1 = Random.Range(m2, m3);
-			float temp2 = Random.Range(m2, m3);
-			if (num < temp1 + temp2){
-				return temp1 + temp2;
+			float fish1 = Random.Range(min, max2);
+			float fish2 = Random.Range(min, max2);
+			if (num < fish1 + fish2){
+				return fish1 + fish2;
 			}
 			return num;
 		}
 		if(random <= 459 && random >= 201){//4
-			float temp1 = Random.Range(m2, m3);
-			float temp2 = Random.Range(m2, up2);
-			if (num < temp1 + temp2){
-				return temp1 + temp2;
+			float fish1 = Random.Range(min, max2);
+			float fish2 = Random.Range(min, max1);
+			if (num < fish1 + fish2){
+				return fish1 + fish2;
 			}
 			return num;
 		}
 		if(random <= 200){//5
-			float temp1 = Random.Range(m2, up2);
-			float temp2 = Random.Range(m2, up2);
-			if (num < temp1 + temp2){
-				return temp1 + temp2;
+			float fish1 = Random.Range(min, max1);
+			float fish2 = Random.Range(min, max1);
+			if (num < fish1 + fish2){
+				return fish1 + fish2;
 			}
 			return num;
 		}
