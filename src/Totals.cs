@@ -3187,22 +3187,22 @@ public class Totals : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Writes one slot of a species' top-five record. count is the slot (0 to 4), and a is the
-	/// running catch count for the species. The keys are built as "count"+name, name+slot,
+	/// Writes one slot (0 to 4) of a species' top-five record. speciesCount is the running catch
+	/// count for the species. The keys are built as "count"+name, name+slot,
 	/// "sold"+name+slot, "c"+name+slot and "w"+name+slot. The save format depends on these
 	/// prefixes, so renaming any of them orphans existing saves.
 	/// </summary>
-	public void SaveFish(int count, string name, float sold, int colour, float weight, int a) {
-		PlayerPrefs.SetInt ("count" + name, count);
-		PlayerPrefs.SetString (name+count, name);
-		PlayerPrefs.SetFloat ("sold" + name + count, sold);
-		PlayerPrefs.SetInt ("c" + name + count, colour);
-		PlayerPrefs.SetFloat ("w" + name + count, weight);
+	public void SaveFish(int slot, string name, float sold, int colour, float weight, int speciesCount) {
+		PlayerPrefs.SetInt ("count" + name, slot);
+		PlayerPrefs.SetString (name+slot, name);
+		PlayerPrefs.SetFloat ("sold" + name + slot, sold);
+		PlayerPrefs.SetInt ("c" + name + slot, colour);
+		PlayerPrefs.SetFloat ("w" + name + slot, weight);
 		// Every slot write also stores the running total. The total on disk therefore updates even
 		// when only one species changed.
 		PlayerPrefs.SetInt ("total", countTotal);
 		// Stores the species count, which can exceed 5. Loading caps the slots read at 5.
-		PlayerPrefs.SetInt ("A" + name, a);
+		PlayerPrefs.SetInt ("A" + name, speciesCount);
 	}
 
 	/// <summary>
