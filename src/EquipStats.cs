@@ -92,14 +92,14 @@ public class EquipStats : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// ReefStealth and ReefStealth2 add to the same saved total but to different playerCon fields,
+	/// ReefStealth and ShellStealth add to the same saved total but to different playerCon fields,
 	/// reef and shell. After a load, the saved number alone cannot tell them apart.
 	/// </summary>
 	public void ReefStealth(float num){
 		shellFishStealthIncrease += num;
 		playerCon.reef += num;
 	}
-	public void ReefStealth2(float num){
+	public void ShellStealth(float num){
 		shellFishStealthIncrease += num;
 		playerCon.shell += num;
 	}

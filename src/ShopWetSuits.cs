@@ -182,7 +182,7 @@ public class ShopWetSuits : MonoBehaviour
         {
             equipStats.addStealth(-reef2[0]);
             equipStats.addLung(-reef2[1]);
-            equipStats.ReefStealth2(-reef2[2]);
+            equipStats.ShellStealth(-reef2[2]);
             equipStats.regainAirShellFish(-reef2[4]);
             equipStats.randomStat(random[7], -reef2[3]);
             lastPaid[7] = false;
@@ -810,7 +810,7 @@ public class ShopWetSuits : MonoBehaviour
                     suitEquiped[7] = true;
                     equipStats.addStealth(reef2[0]);
                     equipStats.addLung(reef2[1]);
-                    equipStats.ReefStealth2(reef2[2]);
+                    equipStats.ShellStealth(reef2[2]);
                     equipStats.regainAirShellFish(reef2[4]);
                     equipStats.randomStat(random[7], reef2[3]);
                     statsSave[7] = "* Adds " + reef2[0].ToString("N0") + " Stealth" + "\n" + "* Adds " + reef2[1].ToString("N0") + " Lung Capacity" + "\n" + "* Increase Stealth " + reef2[2].ToString("N0") + "% while near shellfish" + "\n" + "* Regain 1.2 Air apon picking up shellfish " + "\n" + "* Adds " + reef2[3].ToString("N0") + " " + ranStats[random[7]];
@@ -847,7 +847,7 @@ public class ShopWetSuits : MonoBehaviour
 
                 equipStats.addStealth(reef2[0]);
                 equipStats.addLung(reef2[1]);
-                equipStats.ReefStealth2(reef2[2]);
+                equipStats.ShellStealth(reef2[2]);
                 equipStats.regainAirShellFish(reef2[4]);
                 equipStats.randomStat(random[7], reef2[3]);
             }
@@ -1113,7 +1113,7 @@ public class ShopWetSuits : MonoBehaviour
             {
                 equipStats.addStealth(-reef2[0]);
                 equipStats.addLung(-reef2[1]);
-                equipStats.ReefStealth2(-reef2[2]);
+                equipStats.ShellStealth(-reef2[2]);
                 equipStats.regainAirShellFish(-reef2[4]);
                 equipStats.randomStat(random[7], -reef2[3]);
                 suitEquiped[7] = false;
