@@ -1,9 +1,7 @@
 using UnityEngine;
 
-// Token: 0x02000003 RID: 3
 public partial class Buttons : MonoBehaviour
 {
-	// Token: 0x06000003 RID: 3 RVA: 0x00002064 File Offset: 0x00000264
 	public void MackerelFish()
 	{
 		// Every button shows entry 0, which the "#1" rank label treats as the best catch. Setting
@@ -61,7 +59,6 @@ public partial class Buttons : MonoBehaviour
 		}
 	}
 
-	// Token: 0x06000004 RID: 4 RVA: 0x00002270 File Offset: 0x00000470
 	public void Lingfish()
 	{
 		this.order = 0;
@@ -94,7 +91,6 @@ public partial class Buttons : MonoBehaviour
 		}
 	}
 
-	// Token: 0x06000005 RID: 5 RVA: 0x00002490 File Offset: 0x00000690
 	public void RedCodFish()
 	{
 		this.order = 0;
@@ -125,7 +121,6 @@ public partial class Buttons : MonoBehaviour
 		}
 	}
 
-	// Token: 0x06000006 RID: 6 RVA: 0x000026B0 File Offset: 0x000008B0
 	public void TrumpeterFish()
 	{
 		this.order = 0;
@@ -156,7 +151,6 @@ public partial class Buttons : MonoBehaviour
 		}
 	}
 
-	// Token: 0x06000007 RID: 7 RVA: 0x000028CC File Offset: 0x00000ACC
 	public void Cardinalfish()
 	{
 		this.order = 0;
@@ -187,7 +181,6 @@ public partial class Buttons : MonoBehaviour
 		}
 	}
 
-	// Token: 0x06000008 RID: 8 RVA: 0x00002AF4 File Offset: 0x00000CF4
 	public void BlueMarlin()
 	{
 		this.order = 0;
@@ -219,7 +212,6 @@ public partial class Buttons : MonoBehaviour
 		}
 	}
 
-	// Token: 0x06000009 RID: 9 RVA: 0x00002D44 File Offset: 0x00000F44
 	public void BluefinTuna()
 	{
 		this.order = 0;
@@ -252,7 +244,6 @@ public partial class Buttons : MonoBehaviour
 		}
 	}
 
-	// Token: 0x0600000A RID: 10 RVA: 0x00002F94 File Offset: 0x00001194
 	public void BigeyeTuna()
 	{
 		this.order = 0;
@@ -283,7 +274,6 @@ public partial class Buttons : MonoBehaviour
 		}
 	}
 
-	// Token: 0x0600000B RID: 11 RVA: 0x000031E4 File Offset: 0x000013E4
 	public void BlackSpoted()
 	{
 		this.order = 0;
@@ -314,7 +304,6 @@ public partial class Buttons : MonoBehaviour
 		}
 	}
 
-	// Token: 0x0600000C RID: 12 RVA: 0x00003434 File Offset: 0x00001634
 	public void Flounder()
 	{
 		this.order = 0;
@@ -345,7 +334,6 @@ public partial class Buttons : MonoBehaviour
 		}
 	}
 
-	// Token: 0x0600000D RID: 13 RVA: 0x00003688 File Offset: 0x00001888
 	public void MirrorDory()
 	{
 		this.order = 0;
@@ -375,7 +363,6 @@ public partial class Buttons : MonoBehaviour
 		}
 	}
 
-	// Token: 0x0600000E RID: 14 RVA: 0x000038D8 File Offset: 0x00001AD8
 	public void Mako()
 	{
 		this.order = 0;
@@ -406,7 +393,6 @@ public partial class Buttons : MonoBehaviour
 		}
 	}
 
-	// Token: 0x0600000F RID: 15 RVA: 0x00003B28 File Offset: 0x00001D28
 	public void SmoothDory()
 	{
 		this.order = 0;
@@ -437,7 +423,6 @@ public partial class Buttons : MonoBehaviour
 		}
 	}
 
-	// Token: 0x06000010 RID: 16 RVA: 0x00003D78 File Offset: 0x00001F78
 	public void Sweep()
 	{
 		this.order = 0;
@@ -468,7 +453,6 @@ public partial class Buttons : MonoBehaviour
 		}
 	}
 
-	// Token: 0x06000011 RID: 17 RVA: 0x00003FE0 File Offset: 0x000021E0
 	public void SpottedGrouper()
 	{
 		this.order = 0;
@@ -499,7 +483,6 @@ public partial class Buttons : MonoBehaviour
 		}
 	}
 
-	// Token: 0x06000012 RID: 18 RVA: 0x0000424C File Offset: 0x0000244C
 	public void LemonFish()
 	{
 		this.order = 0;
@@ -531,7 +514,6 @@ public partial class Buttons : MonoBehaviour
 		}
 	}
 
-	// Token: 0x06000013 RID: 19 RVA: 0x000044F0 File Offset: 0x000026F0
 	public void CommonD()
 	{
 		this.order = 0;
@@ -564,7 +546,6 @@ public partial class Buttons : MonoBehaviour
 		}
 	}
 
-	// Token: 0x06000014 RID: 20 RVA: 0x00004774 File Offset: 0x00002974
 	public void HectorD()
 	{
 		this.order = 0;
@@ -596,7 +577,6 @@ public partial class Buttons : MonoBehaviour
 		}
 	}
 
-	// Token: 0x06000015 RID: 21 RVA: 0x00004A00 File Offset: 0x00002C00
 	public void OrcaD()
 	{
 		this.order = 0;
@@ -630,7 +610,6 @@ public partial class Buttons : MonoBehaviour
 		}
 	}
 
-	// Token: 0x06000016 RID: 22 RVA: 0x00004C90 File Offset: 0x00002E90
 	public void BottleNoseD()
 	{
 		this.order = 0;
@@ -663,7 +642,6 @@ public partial class Buttons : MonoBehaviour
 		}
 	}
 
-	// Token: 0x06000017 RID: 23 RVA: 0x00004F30 File Offset: 0x00003130
 	public void Turtle()
 	{
 		this.order = 0;
@@ -695,7 +673,6 @@ public partial class Buttons : MonoBehaviour
 		}
 	}
 
-	// Token: 0x06000018 RID: 24 RVA: 0x000051C0 File Offset: 0x000033C0
 	public void Seal()
 	{
 		this.order = 0;
@@ -726,7 +703,6 @@ public partial class Buttons : MonoBehaviour
 		}
 	}
 
-	// Token: 0x06000019 RID: 25 RVA: 0x00005454 File Offset: 0x00003654
 	public void BlueWare()
 	{
 		this.order = 0;
@@ -757,7 +733,6 @@ public partial class Buttons : MonoBehaviour
 		}
 	}
 
-	// Token: 0x0600001A RID: 26 RVA: 0x000056E8 File Offset: 0x000038E8
 	public void Amber()
 	{
 		this.order = 0;
