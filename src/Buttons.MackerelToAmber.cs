@@ -9,8 +9,7 @@ public partial class Buttons : MonoBehaviour
 		this.order = 0;
 		// When no mackerel has been caught the button does nothing at all: no click, no panel
 		// change. This also keeps the list lookups below from running on an empty record.
-		bool flag = this.order < this.totals.countMackerel;
-		if (flag)
+		if (this.order < this.totals.countMackerel)
 		{
 			// The click only sounds when there is a record to show, so a silent press means the
 			// count is zero.
@@ -63,8 +62,7 @@ public partial class Buttons : MonoBehaviour
 	{
 		this.order = 0;
 		// An empty ling fish record leaves the screen as it was.
-		bool flag = this.order < this.totals.countLingFish;
-		if (flag)
+		if (this.order < this.totals.countLingFish)
 		{
 			this.click.Play();
 			this.DoAction();
@@ -95,8 +93,7 @@ public partial class Buttons : MonoBehaviour
 	{
 		this.order = 0;
 		// An empty red cod record leaves the screen as it was.
-		bool flag = this.order < this.totals.countRedCod;
-		if (flag)
+		if (this.order < this.totals.countRedCod)
 		{
 			this.click.Play();
 			this.DoAction();
@@ -125,8 +122,7 @@ public partial class Buttons : MonoBehaviour
 	{
 		this.order = 0;
 		// An empty trumpeter record leaves the screen as it was.
-		bool flag = this.order < this.totals.countTrumpeter;
-		if (flag)
+		if (this.order < this.totals.countTrumpeter)
 		{
 			this.click.Play();
 			this.DoAction();
@@ -155,8 +151,7 @@ public partial class Buttons : MonoBehaviour
 	{
 		this.order = 0;
 		// An empty cardinal fish record leaves the screen as it was.
-		bool flag = this.order < this.totals.countCardinalFish;
-		if (flag)
+		if (this.order < this.totals.countCardinalFish)
 		{
 			this.click.Play();
 			this.DoAction();
@@ -186,8 +181,7 @@ public partial class Buttons : MonoBehaviour
 		this.order = 0;
 		// An empty blue marlin record leaves the screen as it was. Heavy fish still scale by the
 		// square root, so a 400 kg catch is 20 times sizer, not 400.
-		bool flag = this.order < this.totals.countBlueMarlin;
-		if (flag)
+		if (this.order < this.totals.countBlueMarlin)
 		{
 			this.click.Play();
 			this.DoAction();
@@ -216,8 +210,7 @@ public partial class Buttons : MonoBehaviour
 	{
 		this.order = 0;
 		// An empty bluefin record leaves the screen as it was.
-		bool flag = this.order < this.totals.countBlueFin;
-		if (flag)
+		if (this.order < this.totals.countBlueFin)
 		{
 			this.click.Play();
 			this.DoAction();
@@ -248,8 +241,7 @@ public partial class Buttons : MonoBehaviour
 	{
 		this.order = 0;
 		// An empty bigeye record leaves the screen as it was.
-		bool flag = this.order < this.totals.countBigEye;
-		if (flag)
+		if (this.order < this.totals.countBigEye)
 		{
 			this.click.Play();
 			this.DoAction();
@@ -278,8 +270,7 @@ public partial class Buttons : MonoBehaviour
 	{
 		this.order = 0;
 		// This button reads the blackGoat record and count fields.
-		bool flag = this.order < this.totals.countBlackGoat;
-		if (flag)
+		if (this.order < this.totals.countBlackGoat)
 		{
 			this.click.Play();
 			this.DoAction();
@@ -308,8 +299,7 @@ public partial class Buttons : MonoBehaviour
 	{
 		this.order = 0;
 		// An empty flounder record leaves the screen as it was.
-		bool flag = this.order < this.totals.countFlounder;
-		if (flag)
+		if (this.order < this.totals.countFlounder)
 		{
 			this.click.Play();
 			this.DoAction();
@@ -337,8 +327,7 @@ public partial class Buttons : MonoBehaviour
 	public void MirrorDory()
 	{
 		this.order = 0;
-		bool flag = this.order < this.totals.countMirrorDory;
-		if (flag)
+		if (this.order < this.totals.countMirrorDory)
 		{
 			this.click.Play();
 			this.DoAction();
@@ -367,8 +356,7 @@ public partial class Buttons : MonoBehaviour
 	{
 		this.order = 0;
 		// An empty mako record leaves the screen as it was.
-		bool flag = this.order < this.totals.countMako;
-		if (flag)
+		if (this.order < this.totals.countMako)
 		{
 			this.click.Play();
 			this.DoAction();
@@ -397,8 +385,7 @@ public partial class Buttons : MonoBehaviour
 	{
 		this.order = 0;
 		// An empty smooth dory record leaves the screen as it was.
-		bool flag = this.order < this.totals.countSmoothDory;
-		if (flag)
+		if (this.order < this.totals.countSmoothDory)
 		{
 			this.click.Play();
 			this.DoAction();
@@ -427,8 +414,7 @@ public partial class Buttons : MonoBehaviour
 	{
 		this.order = 0;
 		// An empty sweep record leaves the screen as it was.
-		bool flag = this.order < this.totals.countSweep;
-		if (flag)
+		if (this.order < this.totals.countSweep)
 		{
 			this.click.Play();
 			this.DoAction();
@@ -457,8 +443,7 @@ public partial class Buttons : MonoBehaviour
 	{
 		this.order = 0;
 		// An empty spotted grouper record leaves the screen as it was.
-		bool flag = this.order < this.totals.countSpottedGrouper;
-		if (flag)
+		if (this.order < this.totals.countSpottedGrouper)
 		{
 			this.click.Play();
 			this.DoAction();
@@ -488,8 +473,7 @@ public partial class Buttons : MonoBehaviour
 		this.order = 0;
 		// The count field is countLemonFish, but the list and flag use the lowercase "lemonfish"
 		// spelling.
-		bool flag = this.order < this.totals.countLemonFish;
-		if (flag)
+		if (this.order < this.totals.countLemonFish)
 		{
 			this.click.Play();
 			this.DoAction();
@@ -518,8 +502,7 @@ public partial class Buttons : MonoBehaviour
 	{
 		this.order = 0;
 		// A protected species: an empty record leaves the screen as it was, just as for the fish.
-		bool flag = this.order < this.totals.countCommon;
-		if (flag)
+		if (this.order < this.totals.countCommon)
 		{
 			this.click.Play();
 			this.DoAction();
@@ -550,8 +533,7 @@ public partial class Buttons : MonoBehaviour
 	{
 		this.order = 0;
 		// Protected species: an empty record leaves the screen as it was.
-		bool flag = this.order < this.totals.countHector;
-		if (flag)
+		if (this.order < this.totals.countHector)
 		{
 			this.click.Play();
 			this.DoAction();
@@ -581,8 +563,7 @@ public partial class Buttons : MonoBehaviour
 	{
 		this.order = 0;
 		// Protected species: an empty record leaves the screen as it was.
-		bool flag = this.order < this.totals.countOrca;
-		if (flag)
+		if (this.order < this.totals.countOrca)
 		{
 			this.click.Play();
 			this.DoAction();
@@ -615,8 +596,7 @@ public partial class Buttons : MonoBehaviour
 		this.order = 0;
 		// The method name, flag and object use "Bottle", while the record and count use
 		// "bottleNose".
-		bool flag = this.order < this.totals.countBottleNose;
-		if (flag)
+		if (this.order < this.totals.countBottleNose)
 		{
 			this.click.Play();
 			this.DoAction();
@@ -646,8 +626,7 @@ public partial class Buttons : MonoBehaviour
 	{
 		this.order = 0;
 		// Protected species: an empty record leaves the screen as it was.
-		bool flag = this.order < this.totals.countTurtle;
-		if (flag)
+		if (this.order < this.totals.countTurtle)
 		{
 			this.click.Play();
 			this.DoAction();
@@ -676,8 +655,7 @@ public partial class Buttons : MonoBehaviour
 	public void Seal()
 	{
 		this.order = 0;
-		bool flag = this.order < this.totals.countSeal;
-		if (flag)
+		if (this.order < this.totals.countSeal)
 		{
 			this.click.Play();
 			this.DoAction();
@@ -707,8 +685,7 @@ public partial class Buttons : MonoBehaviour
 	{
 		this.order = 0;
 		// An empty blue ware record leaves the screen as it was.
-		bool flag = this.order < this.totals.countBlueWare;
-		if (flag)
+		if (this.order < this.totals.countBlueWare)
 		{
 			this.click.Play();
 			this.DoAction();
@@ -738,8 +715,7 @@ public partial class Buttons : MonoBehaviour
 		this.order = 0;
 		// Amber is not an animal, but it goes through the same record path: the count guards the
 		// button, and the sprite scales by the square root of the stored value.
-		bool flag = this.order < this.totals.countAmber;
-		if (flag)
+		if (this.order < this.totals.countAmber)
 		{
 			this.click.Play();
 			this.DoAction();
