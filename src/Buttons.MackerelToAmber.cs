@@ -22,10 +22,10 @@ public partial class Buttons : MonoBehaviour
 			// The sprite is scaled by the square root of the weight, so its area, not its width,
 			// follows the weight. With sizer 1, a 4 kg fish gives a scale of 2 and a 9 kg fish
 			// gives 3. A zero weight gives a zero scale and the sprite disappears.
-			float num = Mathf.Sqrt(this.totals.mackerel[this.order].weight) * this.sizer;
+			float size = Mathf.Sqrt(this.totals.mackerel[this.order].weight) * this.sizer;
 			// Only x and y take the weight-based scale. z is copied from this component's own
 			// transform, not the sprite's, so depth does not change with the catch.
-			this.mackerel.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
+			this.mackerel.transform.localScale = new Vector3(size, size, base.transform.localScale.z);
 			// The record's color is used as an index into c, so it must fall within the bounds of
 			// c or the lookup throws.
 			this.mackerel.GetComponent<UISprite>().color = this.c[this.totals.mackerel[this.order].color];
@@ -70,8 +70,8 @@ public partial class Buttons : MonoBehaviour
 			this.lingFish.SetActive(true);
 			// Uses the same square-root scaling as every other species, so sprite sizes can be
 			// compared across buttons.
-			float num = Mathf.Sqrt(this.totals.lingFish[this.order].weight) * this.sizer;
-			this.lingFish.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
+			float size = Mathf.Sqrt(this.totals.lingFish[this.order].weight) * this.sizer;
+			this.lingFish.transform.localScale = new Vector3(size, size, base.transform.localScale.z);
 			this.lingFish.GetComponent<UISprite>().color = this.c[this.totals.lingFish[this.order].color];
 			this.wc[0] = this.totals.lingFish[this.order].weight;
 			this.wc[1] = this.totals.lingFish[this.order].cash;
@@ -99,8 +99,8 @@ public partial class Buttons : MonoBehaviour
 			this.DoAction();
 			this.bRedCod = true;
 			this.redCod.SetActive(true);
-			float num = Mathf.Sqrt(this.totals.redCod[this.order].weight) * this.sizer;
-			this.redCod.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
+			float size = Mathf.Sqrt(this.totals.redCod[this.order].weight) * this.sizer;
+			this.redCod.transform.localScale = new Vector3(size, size, base.transform.localScale.z);
 			this.redCod.GetComponent<UISprite>().color = this.c[this.totals.redCod[this.order].color];
 			this.wc[0] = this.totals.redCod[this.order].weight;
 			this.wc[1] = this.totals.redCod[this.order].cash;
@@ -128,8 +128,8 @@ public partial class Buttons : MonoBehaviour
 			this.DoAction();
 			this.bTrumpeter = true;
 			this.trumpeter.SetActive(true);
-			float num = Mathf.Sqrt(this.totals.trumpeter[this.order].weight) * this.sizer;
-			this.trumpeter.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
+			float size = Mathf.Sqrt(this.totals.trumpeter[this.order].weight) * this.sizer;
+			this.trumpeter.transform.localScale = new Vector3(size, size, base.transform.localScale.z);
 			this.trumpeter.GetComponent<UISprite>().color = this.c[this.totals.trumpeter[this.order].color];
 			this.wc[0] = this.totals.trumpeter[this.order].weight;
 			this.wc[1] = this.totals.trumpeter[this.order].cash;
@@ -157,8 +157,8 @@ public partial class Buttons : MonoBehaviour
 			this.DoAction();
 			this.bCardinalFish = true;
 			this.cardinalFish.SetActive(true);
-			float num = Mathf.Sqrt(this.totals.cardinalFish[this.order].weight) * this.sizer;
-			this.cardinalFish.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
+			float size = Mathf.Sqrt(this.totals.cardinalFish[this.order].weight) * this.sizer;
+			this.cardinalFish.transform.localScale = new Vector3(size, size, base.transform.localScale.z);
 			this.cardinalFish.GetComponent<UISprite>().color = this.c[this.totals.cardinalFish[this.order].color];
 			this.wc[0] = this.totals.cardinalFish[this.order].weight;
 			this.wc[1] = this.totals.cardinalFish[this.order].cash;
@@ -187,8 +187,8 @@ public partial class Buttons : MonoBehaviour
 			this.DoAction();
 			this.bBlueMarlin = true;
 			this.blueMarlin.SetActive(true);
-			float num = Mathf.Sqrt(this.totals.blueMarlin[this.order].weight) * this.sizer;
-			this.blueMarlin.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
+			float size = Mathf.Sqrt(this.totals.blueMarlin[this.order].weight) * this.sizer;
+			this.blueMarlin.transform.localScale = new Vector3(size, size, base.transform.localScale.z);
 			this.blueMarlin.GetComponent<UISprite>().color = this.c[this.totals.blueMarlin[this.order].color];
 			this.wc[0] = this.totals.blueMarlin[this.order].weight;
 			this.wc[1] = this.totals.blueMarlin[this.order].cash;
@@ -216,8 +216,8 @@ public partial class Buttons : MonoBehaviour
 			this.DoAction();
 			this.bBluefinTuna = true;
 			this.bluefinTuna.SetActive(true);
-			float num = Mathf.Sqrt(this.totals.blueFin[this.order].weight) * this.sizer;
-			this.bluefinTuna.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
+			float size = Mathf.Sqrt(this.totals.blueFin[this.order].weight) * this.sizer;
+			this.bluefinTuna.transform.localScale = new Vector3(size, size, base.transform.localScale.z);
 			this.bluefinTuna.GetComponent<UISprite>().color = this.c[this.totals.blueFin[this.order].color];
 			this.wc[0] = this.totals.blueFin[this.order].weight;
 			this.wc[1] = this.totals.blueFin[this.order].cash;
@@ -247,8 +247,8 @@ public partial class Buttons : MonoBehaviour
 			this.DoAction();
 			this.bBigeye = true;
 			this.bigeye.SetActive(true);
-			float num = Mathf.Sqrt(this.totals.bigEye[this.order].weight) * this.sizer;
-			this.bigeye.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
+			float size = Mathf.Sqrt(this.totals.bigEye[this.order].weight) * this.sizer;
+			this.bigeye.transform.localScale = new Vector3(size, size, base.transform.localScale.z);
 			this.bigeye.GetComponent<UISprite>().color = this.c[this.totals.bigEye[this.order].color];
 			this.wc[0] = this.totals.bigEye[this.order].weight;
 			this.wc[1] = this.totals.bigEye[this.order].cash;
@@ -276,8 +276,8 @@ public partial class Buttons : MonoBehaviour
 			this.DoAction();
 			this.bBlackGoat = true;
 			this.blackGoat.SetActive(true);
-			float num = Mathf.Sqrt(this.totals.blackGoat[this.order].weight) * this.sizer;
-			this.blackGoat.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
+			float size = Mathf.Sqrt(this.totals.blackGoat[this.order].weight) * this.sizer;
+			this.blackGoat.transform.localScale = new Vector3(size, size, base.transform.localScale.z);
 			this.blackGoat.GetComponent<UISprite>().color = this.c[this.totals.blackGoat[this.order].color];
 			this.wc[0] = this.totals.blackGoat[this.order].weight;
 			this.wc[1] = this.totals.blackGoat[this.order].cash;
@@ -305,8 +305,8 @@ public partial class Buttons : MonoBehaviour
 			this.DoAction();
 			this.bFlounder = true;
 			this.flounder.SetActive(true);
-			float num = Mathf.Sqrt(this.totals.flounder[this.order].weight) * this.sizer;
-			this.flounder.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
+			float size = Mathf.Sqrt(this.totals.flounder[this.order].weight) * this.sizer;
+			this.flounder.transform.localScale = new Vector3(size, size, base.transform.localScale.z);
 			this.flounder.GetComponent<UISprite>().color = this.c[this.totals.flounder[this.order].color];
 			this.wc[0] = this.totals.flounder[this.order].weight;
 			this.wc[1] = this.totals.flounder[this.order].cash;
@@ -333,8 +333,8 @@ public partial class Buttons : MonoBehaviour
 			this.DoAction();
 			this.bMirrorDory = true;
 			this.mirrorDory.SetActive(true);
-			float num = Mathf.Sqrt(this.totals.mirrorDory[this.order].weight) * this.sizer;
-			this.mirrorDory.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
+			float size = Mathf.Sqrt(this.totals.mirrorDory[this.order].weight) * this.sizer;
+			this.mirrorDory.transform.localScale = new Vector3(size, size, base.transform.localScale.z);
 			this.mirrorDory.GetComponent<UISprite>().color = this.c[this.totals.mirrorDory[this.order].color];
 			this.wc[0] = this.totals.mirrorDory[this.order].weight;
 			this.wc[1] = this.totals.mirrorDory[this.order].cash;
@@ -362,8 +362,8 @@ public partial class Buttons : MonoBehaviour
 			this.DoAction();
 			this.bMako = true;
 			this.mako.SetActive(true);
-			float num = Mathf.Sqrt(this.totals.mako[this.order].weight) * this.sizer;
-			this.mako.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
+			float size = Mathf.Sqrt(this.totals.mako[this.order].weight) * this.sizer;
+			this.mako.transform.localScale = new Vector3(size, size, base.transform.localScale.z);
 			this.mako.GetComponent<UISprite>().color = this.c[this.totals.mako[this.order].color];
 			this.wc[0] = this.totals.mako[this.order].weight;
 			this.wc[1] = this.totals.mako[this.order].cash;
@@ -391,8 +391,8 @@ public partial class Buttons : MonoBehaviour
 			this.DoAction();
 			this.bSmoothDory = true;
 			this.smoothDory.SetActive(true);
-			float num = Mathf.Sqrt(this.totals.smoothDory[this.order].weight) * this.sizer;
-			this.smoothDory.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
+			float size = Mathf.Sqrt(this.totals.smoothDory[this.order].weight) * this.sizer;
+			this.smoothDory.transform.localScale = new Vector3(size, size, base.transform.localScale.z);
 			this.smoothDory.GetComponent<UISprite>().color = this.c[this.totals.smoothDory[this.order].color];
 			this.wc[0] = this.totals.smoothDory[this.order].weight;
 			this.wc[1] = this.totals.smoothDory[this.order].cash;
@@ -420,8 +420,8 @@ public partial class Buttons : MonoBehaviour
 			this.DoAction();
 			this.bSweep = true;
 			this.sweep.SetActive(true);
-			float num = Mathf.Sqrt(this.totals.sweep[this.order].weight) * this.sizer;
-			this.sweep.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
+			float size = Mathf.Sqrt(this.totals.sweep[this.order].weight) * this.sizer;
+			this.sweep.transform.localScale = new Vector3(size, size, base.transform.localScale.z);
 			this.sweep.GetComponent<UISprite>().color = this.c[this.totals.sweep[this.order].color];
 			this.wc[0] = this.totals.sweep[this.order].weight;
 			this.wc[1] = this.totals.sweep[this.order].cash;
@@ -449,8 +449,8 @@ public partial class Buttons : MonoBehaviour
 			this.DoAction();
 			this.bSpottedGrouper = true;
 			this.spottedGrouper.SetActive(true);
-			float num = Mathf.Sqrt(this.totals.spottedGrouper[this.order].weight) * this.sizer;
-			this.spottedGrouper.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
+			float size = Mathf.Sqrt(this.totals.spottedGrouper[this.order].weight) * this.sizer;
+			this.spottedGrouper.transform.localScale = new Vector3(size, size, base.transform.localScale.z);
 			this.spottedGrouper.GetComponent<UISprite>().color = this.c[this.totals.spottedGrouper[this.order].color];
 			this.wc[0] = this.totals.spottedGrouper[this.order].weight;
 			this.wc[1] = this.totals.spottedGrouper[this.order].cash;
@@ -479,8 +479,8 @@ public partial class Buttons : MonoBehaviour
 			this.DoAction();
 			this.bLemonfish = true;
 			this.lemonfish.SetActive(true);
-			float num = Mathf.Sqrt(this.totals.lemonfish[this.order].weight) * this.sizer;
-			this.lemonfish.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
+			float size = Mathf.Sqrt(this.totals.lemonfish[this.order].weight) * this.sizer;
+			this.lemonfish.transform.localScale = new Vector3(size, size, base.transform.localScale.z);
 			this.lemonfish.GetComponent<UISprite>().color = this.c[this.totals.lemonfish[this.order].color];
 			this.wc[0] = this.totals.lemonfish[this.order].weight;
 			this.wc[1] = this.totals.lemonfish[this.order].cash;
@@ -508,8 +508,8 @@ public partial class Buttons : MonoBehaviour
 			this.DoAction();
 			this.bCommon = true;
 			this.common.SetActive(true);
-			float num = Mathf.Sqrt(this.totals.common[this.order].weight) * this.sizer;
-			this.common.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
+			float size = Mathf.Sqrt(this.totals.common[this.order].weight) * this.sizer;
+			this.common.transform.localScale = new Vector3(size, size, base.transform.localScale.z);
 			this.common.GetComponent<UISprite>().color = this.c[this.totals.common[this.order].color];
 			this.wc[0] = this.totals.common[this.order].weight;
 			this.wc[1] = this.totals.common[this.order].cash;
@@ -539,8 +539,8 @@ public partial class Buttons : MonoBehaviour
 			this.DoAction();
 			this.bHector = true;
 			this.hector.SetActive(true);
-			float num = Mathf.Sqrt(this.totals.hector[this.order].weight) * this.sizer;
-			this.hector.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
+			float size = Mathf.Sqrt(this.totals.hector[this.order].weight) * this.sizer;
+			this.hector.transform.localScale = new Vector3(size, size, base.transform.localScale.z);
 			this.hector.GetComponent<UISprite>().color = this.c[this.totals.hector[this.order].color];
 			this.wc[0] = this.totals.hector[this.order].weight;
 			this.wc[1] = this.totals.hector[this.order].cash;
@@ -571,8 +571,8 @@ public partial class Buttons : MonoBehaviour
 			this.orca.SetActive(true);
 			// A whale-sized weight makes a large scale, since the square root only slows the
 			// growth. A 900 kg catch gives 30 times sizer.
-			float num = Mathf.Sqrt(this.totals.orca[this.order].weight) * this.sizer;
-			this.orca.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
+			float size = Mathf.Sqrt(this.totals.orca[this.order].weight) * this.sizer;
+			this.orca.transform.localScale = new Vector3(size, size, base.transform.localScale.z);
 			this.orca.GetComponent<UISprite>().color = this.c[this.totals.orca[this.order].color];
 			this.wc[0] = this.totals.orca[this.order].weight;
 			this.wc[1] = this.totals.orca[this.order].cash;
@@ -602,8 +602,8 @@ public partial class Buttons : MonoBehaviour
 			this.DoAction();
 			this.bBottle = true;
 			this.bottle.SetActive(true);
-			float num = Mathf.Sqrt(this.totals.bottleNose[this.order].weight) * this.sizer;
-			this.bottle.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
+			float size = Mathf.Sqrt(this.totals.bottleNose[this.order].weight) * this.sizer;
+			this.bottle.transform.localScale = new Vector3(size, size, base.transform.localScale.z);
 			this.bottle.GetComponent<UISprite>().color = this.c[this.totals.bottleNose[this.order].color];
 			this.wc[0] = this.totals.bottleNose[this.order].weight;
 			this.wc[1] = this.totals.bottleNose[this.order].cash;
@@ -632,8 +632,8 @@ public partial class Buttons : MonoBehaviour
 			this.DoAction();
 			this.bTurtle = true;
 			this.turtle.SetActive(true);
-			float num = Mathf.Sqrt(this.totals.turtle[this.order].weight) * this.sizer;
-			this.turtle.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
+			float size = Mathf.Sqrt(this.totals.turtle[this.order].weight) * this.sizer;
+			this.turtle.transform.localScale = new Vector3(size, size, base.transform.localScale.z);
 			this.turtle.GetComponent<UISprite>().color = this.c[this.totals.turtle[this.order].color];
 			this.wc[0] = this.totals.turtle[this.order].weight;
 			this.wc[1] = this.totals.turtle[this.order].cash;
@@ -661,8 +661,8 @@ public partial class Buttons : MonoBehaviour
 			this.DoAction();
 			this.bSeal = true;
 			this.seal.SetActive(true);
-			float num = Mathf.Sqrt(this.totals.seal[this.order].weight) * this.sizer;
-			this.seal.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
+			float size = Mathf.Sqrt(this.totals.seal[this.order].weight) * this.sizer;
+			this.seal.transform.localScale = new Vector3(size, size, base.transform.localScale.z);
 			this.seal.GetComponent<UISprite>().color = this.c[this.totals.seal[this.order].color];
 			this.wc[0] = this.totals.seal[this.order].weight;
 			this.wc[1] = this.totals.seal[this.order].cash;
@@ -691,8 +691,8 @@ public partial class Buttons : MonoBehaviour
 			this.DoAction();
 			this.bBlueWare = true;
 			this.blueWare.SetActive(true);
-			float num = Mathf.Sqrt(this.totals.blueWare[this.order].weight) * this.sizer;
-			this.blueWare.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
+			float size = Mathf.Sqrt(this.totals.blueWare[this.order].weight) * this.sizer;
+			this.blueWare.transform.localScale = new Vector3(size, size, base.transform.localScale.z);
 			this.blueWare.GetComponent<UISprite>().color = this.c[this.totals.blueWare[this.order].color];
 			this.wc[0] = this.totals.blueWare[this.order].weight;
 			this.wc[1] = this.totals.blueWare[this.order].cash;
@@ -721,8 +721,8 @@ public partial class Buttons : MonoBehaviour
 			this.DoAction();
 			this.bAmber = true;
 			this.amber.SetActive(true);
-			float num = Mathf.Sqrt(this.totals.amber[this.order].weight) * this.sizer;
-			this.amber.transform.localScale = new Vector3(num, num, base.transform.localScale.z);
+			float size = Mathf.Sqrt(this.totals.amber[this.order].weight) * this.sizer;
+			this.amber.transform.localScale = new Vector3(size, size, base.transform.localScale.z);
 			this.amber.GetComponent<UISprite>().color = this.c[this.totals.amber[this.order].color];
 			this.wc[0] = this.totals.amber[this.order].weight;
 			this.wc[1] = this.totals.amber[this.order].cash;
