@@ -6,7 +6,7 @@ public partial class Buttons : MonoBehaviour
     /// Puts the fish menu back to its list state. Every b* selection flag is cleared and every
     /// single-fish info panel is hidden, so no earlier choice carries over.
     /// </summary>
-    void DoAction()
+    void ClearFishView()
     {
         // Each fish has both a flag here and a panel below. A new fish needs a line in both
         // groups, and in Esc as well, or its flag or panel will survive a reset.

@@ -14,9 +14,9 @@ public partial class Buttons : MonoBehaviour
 			// The click only sounds when there is a record to show, so a silent press means the
 			// count is zero.
 			this.click.Play();
-			// DoAction runs before this species' flag and sprite are turned on, so the flag and
+			// ClearFishView runs before this species' flag and sprite are turned on, so the flag and
 			// sprite set below come after anything it does.
-			this.DoAction();
+			this.ClearFishView();
 			this.bMackerel = true;
 			this.mackerel.SetActive(true);
 			// The sprite is scaled by the square root of the weight, so its area, not its width,
@@ -65,7 +65,7 @@ public partial class Buttons : MonoBehaviour
 		if (this.order < this.totals.countLingFish)
 		{
 			this.click.Play();
-			this.DoAction();
+			this.ClearFishView();
 			this.bLingFish = true;
 			this.lingFish.SetActive(true);
 			// Uses the same square-root scaling as every other species, so sprite sizes can be
@@ -96,7 +96,7 @@ public partial class Buttons : MonoBehaviour
 		if (this.order < this.totals.countRedCod)
 		{
 			this.click.Play();
-			this.DoAction();
+			this.ClearFishView();
 			this.bRedCod = true;
 			this.redCod.SetActive(true);
 			float size = Mathf.Sqrt(this.totals.redCod[this.order].weight) * this.sizer;
@@ -125,7 +125,7 @@ public partial class Buttons : MonoBehaviour
 		if (this.order < this.totals.countTrumpeter)
 		{
 			this.click.Play();
-			this.DoAction();
+			this.ClearFishView();
 			this.bTrumpeter = true;
 			this.trumpeter.SetActive(true);
 			float size = Mathf.Sqrt(this.totals.trumpeter[this.order].weight) * this.sizer;
@@ -154,7 +154,7 @@ public partial class Buttons : MonoBehaviour
 		if (this.order < this.totals.countCardinalFish)
 		{
 			this.click.Play();
-			this.DoAction();
+			this.ClearFishView();
 			this.bCardinalFish = true;
 			this.cardinalFish.SetActive(true);
 			float size = Mathf.Sqrt(this.totals.cardinalFish[this.order].weight) * this.sizer;
@@ -184,7 +184,7 @@ public partial class Buttons : MonoBehaviour
 		if (this.order < this.totals.countBlueMarlin)
 		{
 			this.click.Play();
-			this.DoAction();
+			this.ClearFishView();
 			this.bBlueMarlin = true;
 			this.blueMarlin.SetActive(true);
 			float size = Mathf.Sqrt(this.totals.blueMarlin[this.order].weight) * this.sizer;
@@ -213,7 +213,7 @@ public partial class Buttons : MonoBehaviour
 		if (this.order < this.totals.countBlueFin)
 		{
 			this.click.Play();
-			this.DoAction();
+			this.ClearFishView();
 			this.bBluefinTuna = true;
 			this.bluefinTuna.SetActive(true);
 			float size = Mathf.Sqrt(this.totals.blueFin[this.order].weight) * this.sizer;
@@ -244,7 +244,7 @@ public partial class Buttons : MonoBehaviour
 		if (this.order < this.totals.countBigEye)
 		{
 			this.click.Play();
-			this.DoAction();
+			this.ClearFishView();
 			this.bBigeye = true;
 			this.bigeye.SetActive(true);
 			float size = Mathf.Sqrt(this.totals.bigEye[this.order].weight) * this.sizer;
@@ -273,7 +273,7 @@ public partial class Buttons : MonoBehaviour
 		if (this.order < this.totals.countBlackGoat)
 		{
 			this.click.Play();
-			this.DoAction();
+			this.ClearFishView();
 			this.bBlackGoat = true;
 			this.blackGoat.SetActive(true);
 			float size = Mathf.Sqrt(this.totals.blackGoat[this.order].weight) * this.sizer;
@@ -302,7 +302,7 @@ public partial class Buttons : MonoBehaviour
 		if (this.order < this.totals.countFlounder)
 		{
 			this.click.Play();
-			this.DoAction();
+			this.ClearFishView();
 			this.bFlounder = true;
 			this.flounder.SetActive(true);
 			float size = Mathf.Sqrt(this.totals.flounder[this.order].weight) * this.sizer;
@@ -330,7 +330,7 @@ public partial class Buttons : MonoBehaviour
 		if (this.order < this.totals.countMirrorDory)
 		{
 			this.click.Play();
-			this.DoAction();
+			this.ClearFishView();
 			this.bMirrorDory = true;
 			this.mirrorDory.SetActive(true);
 			float size = Mathf.Sqrt(this.totals.mirrorDory[this.order].weight) * this.sizer;
@@ -359,7 +359,7 @@ public partial class Buttons : MonoBehaviour
 		if (this.order < this.totals.countMako)
 		{
 			this.click.Play();
-			this.DoAction();
+			this.ClearFishView();
 			this.bMako = true;
 			this.mako.SetActive(true);
 			float size = Mathf.Sqrt(this.totals.mako[this.order].weight) * this.sizer;
@@ -388,7 +388,7 @@ public partial class Buttons : MonoBehaviour
 		if (this.order < this.totals.countSmoothDory)
 		{
 			this.click.Play();
-			this.DoAction();
+			this.ClearFishView();
 			this.bSmoothDory = true;
 			this.smoothDory.SetActive(true);
 			float size = Mathf.Sqrt(this.totals.smoothDory[this.order].weight) * this.sizer;
@@ -417,7 +417,7 @@ public partial class Buttons : MonoBehaviour
 		if (this.order < this.totals.countSweep)
 		{
 			this.click.Play();
-			this.DoAction();
+			this.ClearFishView();
 			this.bSweep = true;
 			this.sweep.SetActive(true);
 			float size = Mathf.Sqrt(this.totals.sweep[this.order].weight) * this.sizer;
@@ -446,7 +446,7 @@ public partial class Buttons : MonoBehaviour
 		if (this.order < this.totals.countSpottedGrouper)
 		{
 			this.click.Play();
-			this.DoAction();
+			this.ClearFishView();
 			this.bSpottedGrouper = true;
 			this.spottedGrouper.SetActive(true);
 			float size = Mathf.Sqrt(this.totals.spottedGrouper[this.order].weight) * this.sizer;
@@ -476,7 +476,7 @@ public partial class Buttons : MonoBehaviour
 		if (this.order < this.totals.countLemonFish)
 		{
 			this.click.Play();
-			this.DoAction();
+			this.ClearFishView();
 			this.bLemonfish = true;
 			this.lemonfish.SetActive(true);
 			float size = Mathf.Sqrt(this.totals.lemonfish[this.order].weight) * this.sizer;
@@ -505,7 +505,7 @@ public partial class Buttons : MonoBehaviour
 		if (this.order < this.totals.countCommon)
 		{
 			this.click.Play();
-			this.DoAction();
+			this.ClearFishView();
 			this.bCommon = true;
 			this.common.SetActive(true);
 			float size = Mathf.Sqrt(this.totals.common[this.order].weight) * this.sizer;
@@ -536,7 +536,7 @@ public partial class Buttons : MonoBehaviour
 		if (this.order < this.totals.countHector)
 		{
 			this.click.Play();
-			this.DoAction();
+			this.ClearFishView();
 			this.bHector = true;
 			this.hector.SetActive(true);
 			float size = Mathf.Sqrt(this.totals.hector[this.order].weight) * this.sizer;
@@ -566,7 +566,7 @@ public partial class Buttons : MonoBehaviour
 		if (this.order < this.totals.countOrca)
 		{
 			this.click.Play();
-			this.DoAction();
+			this.ClearFishView();
 			this.bOrca = true;
 			this.orca.SetActive(true);
 			// A whale-sized weight makes a large scale, since the square root only slows the
@@ -599,7 +599,7 @@ public partial class Buttons : MonoBehaviour
 		if (this.order < this.totals.countBottleNose)
 		{
 			this.click.Play();
-			this.DoAction();
+			this.ClearFishView();
 			this.bBottle = true;
 			this.bottle.SetActive(true);
 			float size = Mathf.Sqrt(this.totals.bottleNose[this.order].weight) * this.sizer;
@@ -629,7 +629,7 @@ public partial class Buttons : MonoBehaviour
 		if (this.order < this.totals.countTurtle)
 		{
 			this.click.Play();
-			this.DoAction();
+			this.ClearFishView();
 			this.bTurtle = true;
 			this.turtle.SetActive(true);
 			float size = Mathf.Sqrt(this.totals.turtle[this.order].weight) * this.sizer;
@@ -658,7 +658,7 @@ public partial class Buttons : MonoBehaviour
 		if (this.order < this.totals.countSeal)
 		{
 			this.click.Play();
-			this.DoAction();
+			this.ClearFishView();
 			this.bSeal = true;
 			this.seal.SetActive(true);
 			float size = Mathf.Sqrt(this.totals.seal[this.order].weight) * this.sizer;
@@ -688,7 +688,7 @@ public partial class Buttons : MonoBehaviour
 		if (this.order < this.totals.countBlueWare)
 		{
 			this.click.Play();
-			this.DoAction();
+			this.ClearFishView();
 			this.bBlueWare = true;
 			this.blueWare.SetActive(true);
 			float size = Mathf.Sqrt(this.totals.blueWare[this.order].weight) * this.sizer;
@@ -718,7 +718,7 @@ public partial class Buttons : MonoBehaviour
 		if (this.order < this.totals.countAmber)
 		{
 			this.click.Play();
-			this.DoAction();
+			this.ClearFishView();
 			this.bAmber = true;
 			this.amber.SetActive(true);
 			float size = Mathf.Sqrt(this.totals.amber[this.order].weight) * this.sizer;

@@ -17,9 +17,9 @@ public partial class Buttons : MonoBehaviour {
 			// The click plays only after the guard passes, so pressing a species with no records
 			// gives no audio feedback.
 			click.Play();
-			// DoAction runs before this species' flag and sprite are set, so anything it resets
+			// ClearFishView runs before this species' flag and sprite are set, so anything it resets
 			// cannot undo the settings made below.
-			DoAction();
+			ClearFishView();
 			bMullet=true;
 			mullet.SetActive(true);
 			// Scale grows with the square root of the weight, so heavy fish do not swamp the
@@ -68,7 +68,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no blue cod is recorded, the whole handler is skipped.
 		if(order<totals.countBlueCod){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bBlueCod=true;
 			blueCod.SetActive(true);
 			float s = Mathf.Sqrt(totals.blueCod[order].weight) * sizer;
@@ -97,7 +97,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no leatherjacket is recorded, nothing is shown or played.
 		if(order<totals.countLeather){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bLeatherJack=true;
 			leatherJack.SetActive(true);
 			float s = Mathf.Sqrt(totals.leather[order].weight) * sizer;
@@ -124,7 +124,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no squid is recorded, nothing is shown.
 		if(order<totals.countSquid){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bSquid=true;
 			squid.SetActive(true);
 			float s = Mathf.Sqrt(totals.squid[order].weight) * sizer;
@@ -151,7 +151,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no angel fish is recorded, the screen is left as it was.
 		if(order<totals.countAngel){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bAngel=true;
 			angel.SetActive(true);
 			float s = Mathf.Sqrt(totals.angel[order].weight) * sizer;
@@ -179,7 +179,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no rass is recorded, the whole handler is skipped.
 		if(order<totals.countRass){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bRass=true;
 			rass.SetActive(true);
 			float s = Mathf.Sqrt(totals.rass[order].weight) * sizer;
@@ -207,7 +207,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no demosile is recorded, nothing changes.
 		if(order<totals.countDemosile){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bDemosile=true;
 			demosile.SetActive(true);
 			float s = Mathf.Sqrt(totals.demosile[order].weight) * sizer;
@@ -234,7 +234,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no rock cod is recorded, nothing changes.
 		if(order<totals.countRockCod){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bRockCod=true;
 			rockCod.SetActive(true);
 			float s = Mathf.Sqrt(totals.rockCod[order].weight) * sizer;
@@ -261,7 +261,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no blue moki is recorded, nothing changes.
 		if(order<totals.countBlueMoki){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bBlueMoki=true;
 			blueMoki.SetActive(true);
 			float s = Mathf.Sqrt(totals.blueMoki[order].weight) * sizer;
@@ -288,7 +288,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no goat fish is recorded, nothing changes.
 		if(order<totals.countGoat){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bGoat=true;
 			goat.SetActive(true);
 			float s = Mathf.Sqrt(totals.goat[order].weight) * sizer;
@@ -316,7 +316,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no reef fish is recorded, nothing changes.
 		if(order<totals.countReef){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bReef=true;
 			reef.SetActive(true);
 			float s = Mathf.Sqrt(totals.reef[order].weight) * sizer;
@@ -343,7 +343,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no strip is recorded, nothing changes.
 		if(order<totals.countStrip){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bStrip=true;
 			strip.SetActive(true);
 			float s = Mathf.Sqrt(totals.strip[order].weight) * sizer;
@@ -370,7 +370,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no mahi is recorded, nothing changes.
 		if(order<totals.countMahi){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bMahi=true;
 			mahi.SetActive(true);
 			float s = Mathf.Sqrt(totals.mahi[order].weight) * sizer;
@@ -398,7 +398,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no yellowfin is recorded, nothing changes.
 		if(order<totals.countYellowFin){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bYellow=true;
 			yellowFin.SetActive(true);
 			float s = Mathf.Sqrt(totals.yellowFin[order].weight) * sizer;
@@ -425,7 +425,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no sail is recorded, nothing changes.
 		if(order<totals.countSail){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bSail=true;
 			sail.SetActive(true);
 			float s = Mathf.Sqrt(totals.sail[order].weight) * sizer;
@@ -452,7 +452,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no wahoo is recorded, nothing changes.
 		if(order<totals.countWahoo){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bWahoo=true;
 			wahoo.SetActive(true);
 			float s = Mathf.Sqrt(totals.wahoo[order].weight) * sizer;
@@ -479,7 +479,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no skip is recorded, nothing changes.
 		if(order<totals.countSkip){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bSkip=true;
 			skip.SetActive(true);
 			float s = Mathf.Sqrt(totals.skip[order].weight) * sizer;
@@ -507,7 +507,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no sun fish is recorded, nothing changes.
 		if(order<totals.countSunFish){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bSun=true;
 			sun.SetActive(true);
 			float s = Mathf.Sqrt(totals.sun[order].weight) * sizer;
@@ -535,7 +535,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no bronzy is recorded, nothing changes.
 		if(order<totals.countBronz){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bBronz=true;
 			bronz.SetActive(true);
 			float s = Mathf.Sqrt(totals.bronz[order].weight) * sizer;
@@ -562,7 +562,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no orange roughy is recorded, nothing changes.
 		if(order<totals.countOrangeRoughy){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bOrangeRoughy=true;
 			orangeRoughy.SetActive(true);
 			float s = Mathf.Sqrt(totals.orangeRoughy[order].weight) * sizer;
@@ -589,7 +589,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no hoki is recorded, nothing changes.
 		if(order<totals.countHoki){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bHoki=true;
 			hoki.SetActive(true);
 			float s = Mathf.Sqrt(totals.hoki[order].weight) * sizer;
@@ -617,7 +617,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no barracouta is recorded, nothing changes.
 		if(order<totals.countBarracouta){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bBarracouta=true;
 			barracouta.SetActive(true);
 			float s = Mathf.Sqrt(totals.barracouta[order].weight) * sizer;
@@ -645,7 +645,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no stingray is recorded, nothing changes.
 		if(order<totals.countStingRay){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bStingRay=true;
 			stingRay.SetActive(true);
 			float s = Mathf.Sqrt(totals.stingRay[order].weight) * sizer;
@@ -674,7 +674,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no granddaddy is recorded, nothing changes.
 		if(order<totals.countGdaddy){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bGranddaddy=true;
 			granddaddy.SetActive(true);
 			float s = Mathf.Sqrt(totals.granddaddy[order].weight) * sizer;
@@ -703,7 +703,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no broadbill is recorded, nothing changes.
 		if(order<totals.countBroadBill){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bBroadbill=true;
 			broadbill.SetActive(true);
 			float s = Mathf.Sqrt(totals.broadBill[order].weight) * sizer;
@@ -731,7 +731,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no gemfish is recorded, nothing changes.
 		if(order<totals.countGemFish){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bGemFish=true;
 			gemFish.SetActive(true);
 			float s = Mathf.Sqrt(totals.gemFish[order].weight) * sizer;
@@ -760,7 +760,7 @@ public partial class Buttons : MonoBehaviour {
 		// If no bluenose is recorded, nothing changes.
 		if(order<totals.countBlueNose){
 			click.Play();
-			DoAction();
+			ClearFishView();
 			bBluenose=true;
 			bluenose.SetActive(true);
 			float s = Mathf.Sqrt(totals.blueNose[order].weight) * sizer;

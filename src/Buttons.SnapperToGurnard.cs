@@ -209,9 +209,9 @@ public partial class Buttons : MonoBehaviour
         if (order < totals.countSnap)
         {
             click.Play();
-            // DoAction runs before this species' flag and sprite are switched on. Keep that order
+            // ClearFishView runs before this species' flag and sprite are switched on. Keep that order
             // when editing so it runs before the new panel's state is set.
-            DoAction();
+            ClearFishView();
             bSnapper = true;
 
             snapper.SetActive(true);
@@ -265,7 +265,7 @@ public partial class Buttons : MonoBehaviour
         if (order < totals.countKing)
         {
             click.Play();
-            DoAction();
+            ClearFishView();
             bKingFish = true;
             kingFish.SetActive(true);
             float x = Mathf.Sqrt(totals.kingFish[order].weight) * sizer;
@@ -299,7 +299,7 @@ public partial class Buttons : MonoBehaviour
         if (order < totals.countBoar)
         {
             click.Play();
-            DoAction();
+            ClearFishView();
             bBoarFish = true;
 
             boarFish.SetActive(true);
@@ -334,7 +334,7 @@ public partial class Buttons : MonoBehaviour
         if (order < totals.countHapuka)
         {
             click.Play();
-            DoAction();
+            ClearFishView();
             bHapuka = true;
 
             hapuka.SetActive(true);
@@ -369,7 +369,7 @@ public partial class Buttons : MonoBehaviour
         if (order < totals.countCray)
         {
             click.Play();
-            DoAction();
+            ClearFishView();
             bCray = true;
 
             cray.SetActive(true);
@@ -405,7 +405,7 @@ public partial class Buttons : MonoBehaviour
         if (order < totals.countTerekihi)
         {
             click.Play();
-            DoAction();
+            ClearFishView();
             bTerakihi = true;
 
             terakihi.SetActive(true);
@@ -440,7 +440,7 @@ public partial class Buttons : MonoBehaviour
         if (order < totals.countJohn)
         {
             click.Play();
-            DoAction();
+            ClearFishView();
             bJohnDori = true;
 
             johnDori.SetActive(true);
@@ -475,7 +475,7 @@ public partial class Buttons : MonoBehaviour
         if (order < totals.countKahawai)
         {
             click.Play();
-            DoAction();
+            ClearFishView();
             bKahawai = true;
 
             kahawai.SetActive(true);
@@ -510,7 +510,7 @@ public partial class Buttons : MonoBehaviour
         if (order < totals.countBlue)
         {
             click.Play();
-            DoAction();
+            ClearFishView();
             bBlueMau = true;
 
             blueMau.SetActive(true);
@@ -545,7 +545,7 @@ public partial class Buttons : MonoBehaviour
         if (order < totals.countPink)
         {
             click.Play();
-            DoAction();
+            ClearFishView();
             bPinkMaumau = true;
 
             pinkMaumau.SetActive(true);
@@ -580,7 +580,7 @@ public partial class Buttons : MonoBehaviour
         if (order < totals.countRed)
         {
             click.Play();
-            DoAction();
+            ClearFishView();
             bRedSnapper = true;
 
             redSnapper.SetActive(true);
@@ -616,7 +616,7 @@ public partial class Buttons : MonoBehaviour
         if (order < totals.countParore)
         {
             click.Play();
-            DoAction();
+            ClearFishView();
             bParore = true;
 
             parore.SetActive(true);
@@ -651,7 +651,7 @@ public partial class Buttons : MonoBehaviour
         if (order < totals.countRedMoki)
         {
             click.Play();
-            DoAction();
+            ClearFishView();
             bRedMoki = true;
 
             redMoki.SetActive(true);
@@ -685,7 +685,7 @@ public partial class Buttons : MonoBehaviour
         if (order < totals.countTrev)
         {
             click.Play();
-            DoAction();
+            ClearFishView();
             bTrevally = true;
             trevally.SetActive(true);
             float x = Mathf.Sqrt(totals.trev[order].weight) * sizer;
@@ -720,7 +720,7 @@ public partial class Buttons : MonoBehaviour
         if (order < totals.countSilver)
         {
             click.Play();
-            DoAction();
+            ClearFishView();
             bSilverDrum = true;
 
             silverDrum.SetActive(true);
@@ -755,7 +755,7 @@ public partial class Buttons : MonoBehaviour
         if (order < totals.countKoheru)
         {
             click.Play();
-            DoAction();
+            ClearFishView();
             bKoheru = true;
 
             koheru.SetActive(true);
@@ -792,7 +792,7 @@ public partial class Buttons : MonoBehaviour
         if (order < totals.countPaua)
         {
             click.Play();
-            DoAction();
+            ClearFishView();
             bPaua = true;
 
             paua.SetActive(true);
@@ -830,7 +830,7 @@ public partial class Buttons : MonoBehaviour
         if (order < totals.countScallop)
         {
             click.Play();
-            DoAction();
+            ClearFishView();
             bScallop = true;
 
             scallop.SetActive(true);
@@ -865,7 +865,7 @@ public partial class Buttons : MonoBehaviour
         if (order < totals.countMussel)
         {
             click.Play();
-            DoAction();
+            ClearFishView();
             bMussel = true;
 
             mussel.SetActive(true);
@@ -900,7 +900,7 @@ public partial class Buttons : MonoBehaviour
         if (order < totals.countPiper)
         {
             click.Play();
-            DoAction();
+            ClearFishView();
             bPiper = true;
 
             piper.SetActive(true);
@@ -935,7 +935,7 @@ public partial class Buttons : MonoBehaviour
         if (order < totals.countButter)
         {
             click.Play();
-            DoAction();
+            ClearFishView();
             bButter = true;
 
             butter.SetActive(true);
@@ -971,7 +971,7 @@ public partial class Buttons : MonoBehaviour
         if (order < totals.countPorae)
         {
             click.Play();
-            DoAction();
+            ClearFishView();
             bPorae = true;
 
             porae.SetActive(true);
@@ -1006,7 +1006,7 @@ public partial class Buttons : MonoBehaviour
         if (order < totals.countGurnard)
         {
             click.Play();
-            DoAction();
+            ClearFishView();
             bGurnard = true;
 
             gurnard.SetActive(true);
