@@ -156,8 +156,8 @@ public class ShopBungie : MonoBehaviour
 			GameObject[] array = this.equipedSymbol;
 			for (int i = 0; i < array.Length; i++)
 			{
-				GameObject gameObject = array[i];
-				gameObject.SetActive(false);
+				GameObject symbol = array[i];
+				symbol.SetActive(false);
 			}
 			// The stock bungie is equipped only if countGuns[0] is above zero, so that count has
 			// to be set for slot 0 to work.
@@ -190,8 +190,8 @@ public class ShopBungie : MonoBehaviour
 					GameObject[] array = this.equipedSymbol;
 					for (int i = 0; i < array.Length; i++)
 					{
-						GameObject gameObject2 = array[i];
-						gameObject2.SetActive(false);
+						GameObject symbol = array[i];
+						symbol.SetActive(false);
 					}
 					// equipedSymbol is indexed by num - 1 because slot 0 has no symbol, so the 1m
 					// bungie maps to symbol 0.
@@ -237,15 +237,14 @@ public class ShopBungie : MonoBehaviour
 					this.countGuns[this.num]++;
 				}
 			}
-			bool flag3 = this.countGuns[this.num] > 0;
-			if (flag3)
+			if (this.countGuns[this.num] > 0)
 			{
 				this.equio.Play();
 				GameObject[] array = this.equipedSymbol;
 				for (int i = 0; i < array.Length; i++)
 				{
-					GameObject gameObject3 = array[i];
-					gameObject3.SetActive(false);
+					GameObject symbol = array[i];
+					symbol.SetActive(false);
 				}
 				this.equipedSymbol[this.num - 1].SetActive(true);
 				this.LastPaidRemove();
@@ -274,8 +273,8 @@ public class ShopBungie : MonoBehaviour
 					GameObject[] array = this.equipedSymbol;
 					for (int i = 0; i < array.Length; i++)
 					{
-						GameObject gameObject4 = array[i];
-						gameObject4.SetActive(false);
+						GameObject symbol = array[i];
+						symbol.SetActive(false);
 					}
 					this.equipedSymbol[this.num - 1].SetActive(true);
 					this.cointTotal.ChangeTotal(-this.gunCost[this.num]);
@@ -308,15 +307,14 @@ public class ShopBungie : MonoBehaviour
 					this.countGuns[this.num]++;
 				}
 			}
-			bool flag3 = this.countGuns[this.num] > 0;
-			if (flag3)
+			if (this.countGuns[this.num] > 0)
 			{
 				this.equio.Play();
 				GameObject[] array = this.equipedSymbol;
 				for (int i = 0; i < array.Length; i++)
 				{
-					GameObject gameObject5 = array[i];
-					gameObject5.SetActive(false);
+					GameObject symbol = array[i];
+					symbol.SetActive(false);
 				}
 				this.equipedSymbol[this.num - 1].SetActive(true);
 				this.LastPaidRemove();
@@ -345,8 +343,8 @@ public class ShopBungie : MonoBehaviour
 					GameObject[] array = this.equipedSymbol;
 					for (int i = 0; i < array.Length; i++)
 					{
-						GameObject gameObject6 = array[i];
-						gameObject6.SetActive(false);
+						GameObject symbol = array[i];
+						symbol.SetActive(false);
 					}
 					this.equipedSymbol[this.num - 1].SetActive(true);
 					this.cointTotal.ChangeTotal(-this.gunCost[this.num]);
@@ -379,15 +377,14 @@ public class ShopBungie : MonoBehaviour
 					this.countGuns[this.num]++;
 				}
 			}
-			bool flag3 = this.countGuns[this.num] > 0;
-			if (flag3)
+			if (this.countGuns[this.num] > 0)
 			{
 				this.equio.Play();
 				GameObject[] array = this.equipedSymbol;
 				for (int i = 0; i < array.Length; i++)
 				{
-					GameObject gameObject7 = array[i];
-					gameObject7.SetActive(false);
+					GameObject symbol = array[i];
+					symbol.SetActive(false);
 				}
 				this.equipedSymbol[this.num - 1].SetActive(true);
 				this.LastPaidRemove();
@@ -414,8 +411,7 @@ public class ShopBungie : MonoBehaviour
     /// </summary>
     public void reRoll()
     {
-        bool flag = this.num > 0 && this.countGuns[this.num] > 0;
-        if (flag)
+        if (this.num > 0 && this.countGuns[this.num] > 0)
         {
             // The refund happens before the ownership reset. Once countGuns is zero this method
             // does nothing, so a second sell gives no refund.
@@ -425,8 +421,7 @@ public class ShopBungie : MonoBehaviour
             this.re.text = "Don't own";
             // Selling a bungie that is not worn leaves the worn one on.
             if (!this.suitEquiped[this.num]) { return; }
-            bool flag3 = this.suitEquiped[1];
-            if (flag3)
+            if (this.suitEquiped[1])
             {
                 this.sell.Play();
                 this.suitEquiped[1] = true;
@@ -435,8 +430,7 @@ public class ShopBungie : MonoBehaviour
                 this.equipStats.RandomBungie(this.random[1], -this.one[2]);
                 this.suitEquiped[1] = false;
             }
-            bool flag4 = this.suitEquiped[2];
-            if (flag4)
+            if (this.suitEquiped[2])
             {
                 this.sell.Play();
                 this.suitEquiped[2] = true;
@@ -445,8 +439,7 @@ public class ShopBungie : MonoBehaviour
                 this.equipStats.RandomBungie(this.random[2], -this.two[2]);
                 this.suitEquiped[2] = false;
             }
-            bool flag5 = this.suitEquiped[3];
-            if (flag5)
+            if (this.suitEquiped[3])
             {
                 this.sell.Play();
                 this.suitEquiped[3] = true;
@@ -525,8 +518,7 @@ public class ShopBungie : MonoBehaviour
             uiSprite.color = Color.white;
         }
         this.guns[this.num].color = Color.green;
-        bool flag = this.countGuns[this.num] == 0;
-        if (flag)
+        if (this.countGuns[this.num] == 0)
         {
             this.re.text = "Don't own this bungie";
             this.nameGlove.text = "1m Bungie";
@@ -534,8 +526,7 @@ public class ShopBungie : MonoBehaviour
             this.stats.text = "* Adds +1 Stretch\n * Adds 10kg - 25kg to Improved Control Skill\n* Adds Random Mod";
             this.pur.text = "Purchase for $" + this.gunCost[this.num].ToString("F2");
         }
-        bool flag2 = this.countGuns[this.num] > 0;
-        if (flag2)
+        if (this.countGuns[this.num] > 0)
         {
             this.nameGlove.text = "1m Bungie";
             this.flavour.text = "Cheap bungie doesn't have much give";
@@ -566,8 +557,7 @@ public class ShopBungie : MonoBehaviour
             uiSprite.color = Color.white;
         }
         this.guns[this.num].color = Color.green;
-        bool flag = this.countGuns[this.num] == 0;
-        if (flag)
+        if (this.countGuns[this.num] == 0)
         {
             this.re.text = "Don't own this bungie";
             this.nameGlove.text = "2m Bungie";
@@ -575,8 +565,7 @@ public class ShopBungie : MonoBehaviour
             this.stats.text = "* Adds +2 Stretch\n * Adds 25kg - 50kg to Improved Control Skill\n* Adds Random Mod";
             this.pur.text = "Purchase for $" + this.gunCost[this.num].ToString("F2");
         }
-        bool flag2 = this.countGuns[this.num] > 0;
-        if (flag2)
+        if (this.countGuns[this.num] > 0)
         {
             this.nameGlove.text = "2m Bungie";
             this.flavour.text = "Every diver needs a good bungie";
@@ -607,8 +596,7 @@ public class ShopBungie : MonoBehaviour
             uiSprite.color = Color.white;
         }
         this.guns[this.num].color = Color.green;
-        bool flag = this.countGuns[this.num] == 0;
-        if (flag)
+        if (this.countGuns[this.num] == 0)
         {
             this.re.text = "Don't own these bungie";
             this.nameGlove.text = "3m Bungie";
@@ -616,8 +604,7 @@ public class ShopBungie : MonoBehaviour
             this.stats.text = "* Adds +3 Stretch\n * Adds 50kg - 100kg to Improved Control Skill\n* Adds Random Mod";
             this.pur.text = "Purchase for $" + this.gunCost[this.num].ToString("F2");
         }
-        bool flag2 = this.countGuns[this.num] > 0;
-        if (flag2)
+        if (this.countGuns[this.num] > 0)
         {
             this.nameGlove.text = "3m Bungie";
             this.flavour.text = "Necessity for big game!";
@@ -717,13 +704,11 @@ public class ShopBungie : MonoBehaviour
         {
             // Any stored value other than 0 or 1 leaves the flag as it was.
             this.okay[i] = PlayerPrefs.GetInt("lastPaidBungie" + i.ToString());
-            bool flag = this.okay[i] == 1;
-            if (flag)
+            if (this.okay[i] == 1)
             {
                 this.lastPaid[i] = true;
             }
-            bool flag2 = this.okay[i] == 0;
-            if (flag2)
+            if (this.okay[i] == 0)
             {
                 this.lastPaid[i] = false;
             }
@@ -731,8 +716,7 @@ public class ShopBungie : MonoBehaviour
         for (int i = 0; i < 4; i++)
         {
             this.okay2[i] = PlayerPrefs.GetInt("suitEquipedBungie" + i.ToString());
-            bool flag = this.okay2[i] == 1;
-            if (flag)
+            if (this.okay2[i] == 1)
             {
                 this.suitEquiped[i] = true;
                 // Only the slot saved as equipped is selected and re-equipped, so its stats are
@@ -741,8 +725,7 @@ public class ShopBungie : MonoBehaviour
                 this.num = i;
                 this.suitPurchase();
             }
-            bool flag2 = this.okay2[i] == 0;
-            if (flag2)
+            if (this.okay2[i] == 0)
             {
                 this.suitEquiped[i] = false;
                 this.suitSelct[i] = false;
