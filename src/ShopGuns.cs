@@ -222,14 +222,14 @@ public class ShopGuns : MonoBehaviour {
 			// path for index 0.
 			if(countGuns[num] == 0)
 			{
-					foreach(GameObject go1 in maskChange)						
+					foreach(GameObject mask in maskChange)						
 					{
-						go1.SetActive(false);
+						mask.SetActive(false);
 					}
 
-					foreach(GameObject go55 in equipedSymbol)
+					foreach(GameObject symbol in equipedSymbol)
 					{
-						go55.SetActive(false);
+						symbol.SetActive(false);
 					}
 					equipedSymbol[num].SetActive(true);
 					
@@ -256,16 +256,16 @@ public class ShopGuns : MonoBehaviour {
 		
 			if(countGuns[num] > 0)
 			{
-				foreach(GameObject go56 in equipedSymbol)						
+				foreach(GameObject symbol in equipedSymbol)						
 				{
-					go56.SetActive(false);
+					symbol.SetActive(false);
 				}
 				equipedSymbol[num].SetActive(true);
 				
 				
-				foreach(GameObject go2 in maskChange)						
+				foreach(GameObject mask in maskChange)						
 				{
-					go2.SetActive(false);
+					mask.SetActive(false);
 				}
 				
 				maskChange[num].SetActive(true);
@@ -298,9 +298,9 @@ public class ShopGuns : MonoBehaviour {
 				if(cash > gunCost[num])
 				{
 					purchase.Play();
-					foreach(GameObject go55 in equipedSymbol)
+					foreach(GameObject symbol in equipedSymbol)
 					{
-						go55.SetActive(false);
+						symbol.SetActive(false);
 					}
 
 					equipedSymbol[num].SetActive(true);
@@ -309,9 +309,9 @@ public class ShopGuns : MonoBehaviour {
 					// Coins are taken before the stats are rolled, and nothing here can stop the
 					// roll after payment.
 					cointTotal.ChangeTotal(-gunCost[num]);
-					foreach(GameObject go1 in maskChange)						
+					foreach(GameObject mask in maskChange)						
 					{
-						go1.SetActive(false);
+						mask.SetActive(false);
 					}
 					
 					maskChange[num].SetActive(true);
@@ -407,17 +407,17 @@ public class ShopGuns : MonoBehaviour {
 			if(countGuns[num] > 0)
 			{
 				equio.Play();
-				foreach(GameObject go55 in equipedSymbol)
+				foreach(GameObject symbol in equipedSymbol)
 				{
-					go55.SetActive(false);
+					symbol.SetActive(false);
 				}
 				
 				equipedSymbol[num].SetActive(true);
 				
 				
-				foreach(GameObject go2 in maskChange)						
+				foreach(GameObject mask in maskChange)						
 				{
-					go2.SetActive(false);
+					mask.SetActive(false);
 				}
 				
 				maskChange[num].SetActive(true);
@@ -455,18 +455,18 @@ public class ShopGuns : MonoBehaviour {
 				if(cash > gunCost[num])
 				{
 					purchase.Play();
-					foreach(GameObject go55 in equipedSymbol)
+					foreach(GameObject symbol in equipedSymbol)
 					{
-						go55.SetActive(false);
+						symbol.SetActive(false);
 					}
 
 					equipedSymbol[num].SetActive(true);
 
 					
 					cointTotal.ChangeTotal(-gunCost[num]);
-					foreach(GameObject go1 in maskChange)						
+					foreach(GameObject mask in maskChange)						
 					{
-						go1.SetActive(false);
+						mask.SetActive(false);
 					}
 					
 					maskChange[num].SetActive(true);
@@ -551,16 +551,16 @@ public class ShopGuns : MonoBehaviour {
 			if(countGuns[num] > 0)
 			{
 				equio.Play();
-				foreach(GameObject go55 in equipedSymbol)
+				foreach(GameObject symbol in equipedSymbol)
 				{
-					go55.SetActive(false);
+					symbol.SetActive(false);
 				}
 				equipedSymbol[num].SetActive(true);
 				
 				
-				foreach(GameObject go3 in maskChange)						
+				foreach(GameObject mask in maskChange)						
 				{
-					go3.SetActive(false);
+					mask.SetActive(false);
 				}
 				
 				maskChange[num].SetActive(true);
@@ -597,17 +597,17 @@ public class ShopGuns : MonoBehaviour {
 				if(cash > gunCost[num])
 				{
 					purchase.Play();
-					foreach(GameObject go55 in equipedSymbol)
+					foreach(GameObject symbol in equipedSymbol)
 					{
-						go55.SetActive(false);
+						symbol.SetActive(false);
 					}
 
 					equipedSymbol[num].SetActive(true);
 
 					cointTotal.ChangeTotal(-gunCost[num]);
-					foreach(GameObject go4 in maskChange)						
+					foreach(GameObject mask in maskChange)						
 					{
-						go4.SetActive(false);
+						mask.SetActive(false);
 					}
 					
 					maskChange[num].SetActive(true);
@@ -690,17 +690,17 @@ public class ShopGuns : MonoBehaviour {
 			if(countGuns[num] > 0)
 			{
 				equio.Play();
-				foreach(GameObject go55 in equipedSymbol)
+				foreach(GameObject symbol in equipedSymbol)
 				{
-					go55.SetActive(false);
+					symbol.SetActive(false);
 				}
 				
 				equipedSymbol[num].SetActive(true);
 				
 				
-				foreach(GameObject go4 in maskChange)						
+				foreach(GameObject mask in maskChange)						
 				{
-					go4.SetActive(false);
+					mask.SetActive(false);
 				}
 				
 				maskChange[num].SetActive(true);
@@ -736,17 +736,17 @@ public class ShopGuns : MonoBehaviour {
 				if(cash > gunCost[num])
 				{
 					purchase.Play();
-					foreach(GameObject go55 in equipedSymbol)
+					foreach(GameObject symbol in equipedSymbol)
 					{
-						go55.SetActive(false);
+						symbol.SetActive(false);
 					}
 
 					equipedSymbol[num].SetActive(true);
 
 					cointTotal.ChangeTotal(-gunCost[num]);
-					foreach(GameObject go5 in maskChange)						
+					foreach(GameObject mask in maskChange)						
 					{
-						go5.SetActive(false);
+						mask.SetActive(false);
 					}
 					
 					maskChange[num].SetActive(true);
@@ -828,16 +828,16 @@ public class ShopGuns : MonoBehaviour {
 			if(countGuns[num] > 0)
 			{
 				equio.Play();
-				foreach(GameObject go55 in equipedSymbol)
+				foreach(GameObject symbol in equipedSymbol)
 				{
-					go55.SetActive(false);
+					symbol.SetActive(false);
 				}
 				equipedSymbol[num].SetActive(true);
 				
 				
-				foreach(GameObject go5 in maskChange)						
+				foreach(GameObject mask in maskChange)						
 				{
-					go5.SetActive(false);
+					mask.SetActive(false);
 				}
 				
 				maskChange[num].SetActive(true);
@@ -873,17 +873,17 @@ public class ShopGuns : MonoBehaviour {
 				if(cash > gunCost[num])
 				{
 					purchase.Play();
-					foreach(GameObject go55 in equipedSymbol)
+					foreach(GameObject symbol in equipedSymbol)
 					{
-						go55.SetActive(false);
+						symbol.SetActive(false);
 					}
 
 					equipedSymbol[num].SetActive(true);
 
 					cointTotal.ChangeTotal(-gunCost[num]);
-					foreach(GameObject go6 in maskChange)						
+					foreach(GameObject mask in maskChange)						
 					{
-						go6.SetActive(false);
+						mask.SetActive(false);
 					}
 					
 					maskChange[num].SetActive(true);
@@ -965,16 +965,16 @@ public class ShopGuns : MonoBehaviour {
 			if(countGuns[num] > 0)
 			{
 				equio.Play();
-				foreach(GameObject go55 in equipedSymbol)
+				foreach(GameObject symbol in equipedSymbol)
 				{
-					go55.SetActive(false);
+					symbol.SetActive(false);
 				}
 				equipedSymbol[num].SetActive(true);
 				
 				
-				foreach(GameObject go6 in maskChange)						
+				foreach(GameObject mask in maskChange)						
 				{
-					go6.SetActive(false);
+					mask.SetActive(false);
 				}
 				
 				maskChange[num].SetActive(true);
@@ -1010,17 +1010,17 @@ public class ShopGuns : MonoBehaviour {
 				if(cash > gunCost[num])
 				{
 					purchase.Play();
-					foreach(GameObject go55 in equipedSymbol)
+					foreach(GameObject symbol in equipedSymbol)
 					{
-						go55.SetActive(false);
+						symbol.SetActive(false);
 					}
 
 					equipedSymbol[num].SetActive(true);
 
 					cointTotal.ChangeTotal(-gunCost[num]);
-					foreach(GameObject go7 in maskChange)						
+					foreach(GameObject mask in maskChange)						
 					{
-						go7.SetActive(false);
+						mask.SetActive(false);
 					}
 					
 					maskChange[num].SetActive(true);
@@ -1103,16 +1103,16 @@ public class ShopGuns : MonoBehaviour {
 			if(countGuns[num] > 0)
 			{
 				equio.Play();
-				foreach(GameObject go555 in equipedSymbol)
+				foreach(GameObject symbol in equipedSymbol)
 				{
-					go555.SetActive(false);
+					symbol.SetActive(false);
 				}
 				equipedSymbol[num].SetActive(true);
 				
 				
-				foreach(GameObject go7 in maskChange)						
+				foreach(GameObject mask in maskChange)						
 				{
-					go7.SetActive(false);
+					mask.SetActive(false);
 				}
 				
 				maskChange[num].SetActive(true);
@@ -1148,18 +1148,18 @@ public class ShopGuns : MonoBehaviour {
 				if(cash > gunCost[num])
 				{
 					purchase.Play();
-					foreach(GameObject go55 in equipedSymbol)
+					foreach(GameObject symbol in equipedSymbol)
 					{
-						go55.SetActive(false);
+						symbol.SetActive(false);
 					}
 
 					equipedSymbol[num].SetActive(true);
 
 					
 					cointTotal.ChangeTotal(-gunCost[num]);
-					foreach(GameObject go8 in maskChange)						
+					foreach(GameObject mask in maskChange)						
 					{
-						go8.SetActive(false);
+						mask.SetActive(false);
 					}
 					
 					maskChange[num].SetActive(true);
@@ -1242,16 +1242,16 @@ public class ShopGuns : MonoBehaviour {
 			if(countGuns[num] > 0)
 			{
 				equio.Play();
-				foreach(GameObject go55 in equipedSymbol)
+				foreach(GameObject symbol in equipedSymbol)
 				{
-					go55.SetActive(false);
+					symbol.SetActive(false);
 				}
 				equipedSymbol[num].SetActive(true);
 				
 				
-				foreach(GameObject go8 in maskChange)						
+				foreach(GameObject mask in maskChange)						
 				{
-					go8.SetActive(false);
+					mask.SetActive(false);
 				}
 				
 				maskChange[num].SetActive(true);
@@ -1287,18 +1287,18 @@ public class ShopGuns : MonoBehaviour {
 				if(cash > gunCost[num])
 				{
 					purchase.Play();
-					foreach(GameObject go55 in equipedSymbol)
+					foreach(GameObject symbol in equipedSymbol)
 					{
-						go55.SetActive(false);
+						symbol.SetActive(false);
 					}
 
 					equipedSymbol[num].SetActive(true);
 
 					
 					cointTotal.ChangeTotal(-gunCost[num]);
-					foreach(GameObject go9 in maskChange)						
+					foreach(GameObject mask in maskChange)						
 					{
-						go9.SetActive(false);
+						mask.SetActive(false);
 					}
 					
 					maskChange[num].SetActive(true);
@@ -1380,16 +1380,16 @@ public class ShopGuns : MonoBehaviour {
 			if(countGuns[num] > 0)
 			{
 				equio.Play();
-				foreach(GameObject go55 in equipedSymbol)
+				foreach(GameObject symbol in equipedSymbol)
 				{
-					go55.SetActive(false);
+					symbol.SetActive(false);
 				}
 				equipedSymbol[num].SetActive(true);
 				
 				
-				foreach(GameObject go9 in maskChange)						
+				foreach(GameObject mask in maskChange)						
 				{
-					go9.SetActive(false);
+					mask.SetActive(false);
 				}
 				
 				maskChange[num].SetActive(true);
@@ -1425,17 +1425,17 @@ public class ShopGuns : MonoBehaviour {
 				if(cash > gunCost[num])
 				{
 					purchase.Play();
-					foreach(GameObject go55 in equipedSymbol)
+					foreach(GameObject symbol in equipedSymbol)
 					{
-						go55.SetActive(false);
+						symbol.SetActive(false);
 					}
 
 					equipedSymbol[num].SetActive(true);
 
 					cointTotal.ChangeTotal(-gunCost[num]);
-					foreach(GameObject go10 in maskChange)						
+					foreach(GameObject mask in maskChange)						
 					{
-						go10.SetActive(false);
+						mask.SetActive(false);
 					}
 					
 					maskChange[num].SetActive(true);
@@ -1517,16 +1517,16 @@ public class ShopGuns : MonoBehaviour {
 			if(countGuns[num] > 0)
 			{
 				equio.Play();
-				foreach(GameObject go55 in equipedSymbol)
+				foreach(GameObject symbol in equipedSymbol)
 				{
-					go55.SetActive(false);
+					symbol.SetActive(false);
 				}
 				equipedSymbol[num].SetActive(true);
 				
 				
-				foreach(GameObject go10 in maskChange)						
+				foreach(GameObject mask in maskChange)						
 				{
-					go10.SetActive(false);
+					mask.SetActive(false);
 				}
 				
 				maskChange[num].SetActive(true);
@@ -1719,15 +1719,11 @@ public class ShopGuns : MonoBehaviour {
 		}
 		suitSelct[num] = true;
 		
-		// The local name is only an alias of guns, so the colours are set on the shared sprites.
-		UISprite[] xxxxx;
-		xxxxx = guns;
-		
-		foreach(UISprite go in xxxxx)
+		foreach(UISprite go in guns)
 		{
 			go.color = Color.white;
 		}
-		xxxxx[num].color = Color.green;
+		guns[num].color = Color.green;
 		
 		//================================= gun names 
 		nameGuns.text = "Simple Gun";
@@ -1753,14 +1749,11 @@ public class ShopGuns : MonoBehaviour {
 		}
 		suitSelct[num] = true;
 		
-		UISprite[] xxxxx;
-		xxxxx = guns;
-		
-		foreach(UISprite go in xxxxx)
+		foreach(UISprite go in guns)
 		{
 			go.color = Color.white;
 		}
-		xxxxx[num].color = Color.green;
+		guns[num].color = Color.green;
 		
 		// Before purchase, the roll ranges are shown instead of actual stats, and the damage reads
 		// "X-X" because damage is rolled only on purchase.
@@ -1802,14 +1795,11 @@ public class ShopGuns : MonoBehaviour {
 		}
 		suitSelct[num] = true;
 		
-		UISprite[] xxxxx;
-		xxxxx = guns;
-		
-		foreach(UISprite go in xxxxx)
+		foreach(UISprite go in guns)
 		{
 			go.color = Color.white;
 		}
-		xxxxx[num].color = Color.green;
+		guns[num].color = Color.green;
 		
 		if(countGuns[num] == 0)
 		{
@@ -1847,14 +1837,11 @@ public class ShopGuns : MonoBehaviour {
 		}
 		suitSelct[num] = true;
 		
-		UISprite[] xxxxx;
-		xxxxx = guns;
-		
-		foreach(UISprite go in xxxxx)
+		foreach(UISprite go in guns)
 		{
 			go.color = Color.white;
 		}
-		xxxxx[num].color = Color.green;
+		guns[num].color = Color.green;
 		
 		if(countGuns[num] == 0)
 		{
@@ -1890,14 +1877,11 @@ public class ShopGuns : MonoBehaviour {
 		}
 		suitSelct[num] = true;
 		
-		UISprite[] xxxxx;
-		xxxxx = guns;
-		
-		foreach(UISprite go in xxxxx)
+		foreach(UISprite go in guns)
 		{
 			go.color = Color.white;
 		}
-		xxxxx[num].color = Color.green;
+		guns[num].color = Color.green;
 		
 		if(countGuns[num] == 0)
 		{
@@ -1933,14 +1917,11 @@ public class ShopGuns : MonoBehaviour {
 		}
 		suitSelct[num] = true;
 		
-		UISprite[] xxxxx;
-		xxxxx = guns;
-		
-		foreach(UISprite go in xxxxx)
+		foreach(UISprite go in guns)
 		{
 			go.color = Color.white;
 		}
-		xxxxx[num].color = Color.green;
+		guns[num].color = Color.green;
 		
 		if(countGuns[num] == 0)
 		{
@@ -1976,14 +1957,11 @@ public class ShopGuns : MonoBehaviour {
 		}
 		suitSelct[num] = true;
 		
-		UISprite[] xxxxx;
-		xxxxx = guns;
-		
-		foreach(UISprite go in xxxxx)
+		foreach(UISprite go in guns)
 		{
 			go.color = Color.white;
 		}
-		xxxxx[num].color = Color.green;
+		guns[num].color = Color.green;
 		
 		if(countGuns[num] == 0)
 		{
@@ -2020,14 +1998,11 @@ public class ShopGuns : MonoBehaviour {
 		}
 		suitSelct[num] = true;
 		
-		UISprite[] xxxxx;
-		xxxxx = guns;
-		
-		foreach(UISprite go in xxxxx)
+		foreach(UISprite go in guns)
 		{
 			go.color = Color.white;
 		}
-		xxxxx[num].color = Color.green;
+		guns[num].color = Color.green;
 		
 		if(countGuns[num] == 0)
 		{
@@ -2063,14 +2038,11 @@ public class ShopGuns : MonoBehaviour {
 		}
 		suitSelct[num] = true;
 		
-		UISprite[] xxxxx;
-		xxxxx = guns;
-		
-		foreach(UISprite go in xxxxx)
+		foreach(UISprite go in guns)
 		{
 			go.color = Color.white;
 		}
-		xxxxx[num].color = Color.green;
+		guns[num].color = Color.green;
 		
 		if(countGuns[num] == 0)
 		{
@@ -2106,14 +2078,11 @@ public class ShopGuns : MonoBehaviour {
 		}
 		suitSelct[num] = true;
 		
-		UISprite[] xxxxx;
-		xxxxx = guns;
-		
-		foreach(UISprite go in xxxxx)
+		foreach(UISprite go in guns)
 		{
 			go.color = Color.white;
 		}
-		xxxxx[num].color = Color.green;
+		guns[num].color = Color.green;
 		
 		if(countGuns[num] == 0)
 		{
