@@ -199,15 +199,15 @@ public class ShopFins : MonoBehaviour
         {
             foreach (GameObject mask in maskChange)
             {
-                mask.SetActive(value: false);
+                mask.SetActive(false);
             }
-            maskChange[0].SetActive(value: true);
+            maskChange[0].SetActive(true);
             // maskChange is laid out as two parallel groups of ten. Index i and i + 10 are shown
             // together.
-            maskChange[10].SetActive(value: true);
+            maskChange[10].SetActive(true);
             foreach (GameObject symbol in equipedSymbol)
             {
-                symbol.SetActive(value: false);
+                symbol.SetActive(false);
             }
             if (countGuns[num] > 0)
             {
@@ -232,21 +232,21 @@ public class ShopFins : MonoBehaviour
                     purchase.Play();
                     foreach (GameObject symbol in equipedSymbol)
                     {
-                        symbol.SetActive(value: false);
+                        symbol.SetActive(false);
                     }
                     // equipedSymbol is offset by one from num. This means num must be 1 or 2 here,
                     // and slot 0 has no symbol.
-                    equipedSymbol[num - 1].SetActive(value: true);
+                    equipedSymbol[num - 1].SetActive(true);
                     cointTotal.ChangeTotal(0f - gunCost[num]);
                     // Picks one of ten looks. Range(0, 10) excludes 10, so ran + 10 stays within
                     // 10..19.
                     ran = UnityEngine.Random.Range(0, 10);
                     foreach (GameObject mask in maskChange)
                     {
-                        mask.SetActive(value: false);
+                        mask.SetActive(false);
                     }
-                    maskChange[ran].SetActive(value: true);
-                    maskChange[ran + 10].SetActive(value: true);
+                    maskChange[ran].SetActive(true);
+                    maskChange[ran + 10].SetActive(true);
                     pur.text = "Purchased!";
                     // Float Random.Range includes both ends. Example: swim speed is anywhere in
                     // 5..10, and ToString("N0") shows it rounded, such as 7.6 shown as 8.
@@ -291,17 +291,17 @@ public class ShopFins : MonoBehaviour
                 equio.Play();
                 foreach (GameObject mask in maskChange)
                 {
-                    mask.SetActive(value: false);
+                    mask.SetActive(false);
                 }
                 foreach (GameObject symbol in equipedSymbol)
                 {
-                    symbol.SetActive(value: false);
+                    symbol.SetActive(false);
                 }
-                equipedSymbol[num - 1].SetActive(value: true);
+                equipedSymbol[num - 1].SetActive(true);
                 // Re-uses the look rolled at purchase. ran is shared by both slots, so the last
                 // purchase decides the look shown.
-                maskChange[ran].SetActive(value: true);
-                maskChange[ran + 10].SetActive(value: true);
+                maskChange[ran].SetActive(true);
+                maskChange[ran + 10].SetActive(true);
                 LastPaidRemove();
                 lastPaid[1] = true;
                 for (int k = 0; k < suitEquiped.Length; k++)
@@ -335,17 +335,17 @@ public class ShopFins : MonoBehaviour
                     purchase.Play();
                     foreach (GameObject symbol in equipedSymbol)
                     {
-                        symbol.SetActive(value: false);
+                        symbol.SetActive(false);
                     }
-                    equipedSymbol[num - 1].SetActive(value: true);
+                    equipedSymbol[num - 1].SetActive(true);
                     cointTotal.ChangeTotal(0f - gunCost[num]);
                     ran = UnityEngine.Random.Range(0, 10);
                     foreach (GameObject mask in maskChange)
                     {
-                        mask.SetActive(value: false);
+                        mask.SetActive(false);
                     }
-                    maskChange[ran].SetActive(value: true);
-                    maskChange[ran + 10].SetActive(value: true);
+                    maskChange[ran].SetActive(true);
+                    maskChange[ran + 10].SetActive(true);
                     pur.text = "Purchased!";
                     camo[0] = UnityEngine.Random.Range(10f, 15f);
                     camo[1] = UnityEngine.Random.Range(1f, 5f);
@@ -382,15 +382,15 @@ public class ShopFins : MonoBehaviour
                 equio.Play();
                 foreach (GameObject symbol in equipedSymbol)
                 {
-                    symbol.SetActive(value: false);
+                    symbol.SetActive(false);
                 }
-                equipedSymbol[num - 1].SetActive(value: true);
+                equipedSymbol[num - 1].SetActive(true);
                 foreach (GameObject mask in maskChange)
                 {
-                    mask.SetActive(value: false);
+                    mask.SetActive(false);
                 }
-                maskChange[ran].SetActive(value: true);
-                maskChange[ran + 10].SetActive(value: true);
+                maskChange[ran].SetActive(true);
+                maskChange[ran + 10].SetActive(true);
                 LastPaidRemove();
                 lastPaid[2] = true;
                 for (int k = 0; k < suitEquiped.Length; k++)
@@ -431,8 +431,8 @@ public class ShopFins : MonoBehaviour
             cointTotal.ChangeTotal(gunCost[num] * reduceCoin);
             if (suitEquiped[num])
             {
-                maskChange[ran].SetActive(value: false);
-                maskChange[ran + 10].SetActive(value: false);
+                maskChange[ran].SetActive(false);
+                maskChange[ran + 10].SetActive(false);
             }
             countGuns[num] = 0;
             pur.text = "Purchase for $" + gunCost[num].ToString("F2");
@@ -496,12 +496,12 @@ public class ShopFins : MonoBehaviour
             suitSelct[i] = false;
         }
         suitSelct[num] = true;
-        purchaseBoot.SetActive(value: false);
-        purchaseFins.SetActive(value: true);
-        purchaseGolve.SetActive(value: false);
-        sellBoot.SetActive(value: false);
-        sellFins.SetActive(value: true);
-        sellGolve.SetActive(value: false);
+        purchaseBoot.SetActive(false);
+        purchaseFins.SetActive(true);
+        purchaseGolve.SetActive(false);
+        sellBoot.SetActive(false);
+        sellFins.SetActive(true);
+        sellGolve.SetActive(false);
         foreach (UISprite gun in guns)
         {
             gun.color = Color.white;
@@ -523,12 +523,12 @@ public class ShopFins : MonoBehaviour
             suitSelct[i] = false;
         }
         suitSelct[num] = true;
-        purchaseBoot.SetActive(value: false);
-        purchaseFins.SetActive(value: true);
-        purchaseGolve.SetActive(value: false);
-        sellBoot.SetActive(value: false);
-        sellFins.SetActive(value: true);
-        sellGolve.SetActive(value: false);
+        purchaseBoot.SetActive(false);
+        purchaseFins.SetActive(true);
+        purchaseGolve.SetActive(false);
+        sellBoot.SetActive(false);
+        sellFins.SetActive(true);
+        sellGolve.SetActive(false);
         foreach (UISprite gun in guns)
         {
             gun.color = Color.white;
@@ -564,12 +564,12 @@ public class ShopFins : MonoBehaviour
             suitSelct[i] = false;
         }
         suitSelct[num] = true;
-        purchaseBoot.SetActive(value: false);
-        purchaseFins.SetActive(value: true);
-        purchaseGolve.SetActive(value: false);
-        sellBoot.SetActive(value: false);
-        sellFins.SetActive(value: true);
-        sellGolve.SetActive(value: false);
+        purchaseBoot.SetActive(false);
+        purchaseFins.SetActive(true);
+        purchaseGolve.SetActive(false);
+        sellBoot.SetActive(false);
+        sellFins.SetActive(true);
+        sellGolve.SetActive(false);
         foreach (UISprite gun in guns)
         {
             gun.color = Color.white;
